@@ -17,7 +17,7 @@ public class HumanPlayer : MonoBehaviour
         // Input is read every frame; holding Space gives 1 (rise), anything else gives -1 (fall).
         var direction = Input.GetKey(KeyCode.Space) ? 1 : -1;
         
-        _playerRef.MoveVertically((sbyte)direction);
+        _playerRef.MoveVertically((sbyte)direction, Time.deltaTime);
 
     }
 }

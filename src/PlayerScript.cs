@@ -103,6 +103,7 @@ public class PlayerScript : MonoBehaviour
 
     public void Dispose()
     {
+        _scoreHandler.OnScoreReachingZero -= Lose_OnScoreReachingZero;
         Destroy(gameObject);
     }
 

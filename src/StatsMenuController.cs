@@ -116,13 +116,14 @@ public class StatsMenuController : SingletonMB<StatsMenuController>
         }
     }
     /// <summary>
-    /// Directory.GetFiles throws if the folder is missing, and a malformed file aborts the whole
-    /// load. Sorting by SessionNumber makes the order independent of file order.
+    /// The folder is created when missing, so no session lists empty; a malformed file aborts the
+    /// whole load. Sorting by SessionNumber makes the order independent of file order.
     /// </summary>
     private List<SessionData> LoadSessionData()
     {
         string saveFolder = Path.Combine(Application.persistentDataPath, "SessionsData");
         List<SessionData> sessions = new List<SessionData>();
+        Directory.CreateDirectory(saveFolder);
 
         string[] files = Directory.GetFiles(saveFolder, "*.json");
 

@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using Newtonsoft.Json;
 using UnityEngine;
-using Assets.Scripts.Bots;
 
 namespace Assets.Scripts {
 

@@ -8,7 +8,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 	/// stay in ahead-of-time builds even though nothing in the shown code calls them.
 	/// </summary>
 	[Preserve]
-	public class AotStubs {
+	public partial class AotStubs {
 		/// <summary>
 		/// Each method is kept by its own Preserve attribute. Without it, the linker could remove a
 		/// method that nothing calls, and the references inside it would stop keeping anything
