@@ -28,7 +28,7 @@ namespace Unity.MLAgents.Actuators
     {
         readonly T[] array;
         internal ActionSegment(T[] array) { this.array = array; }
-        public T this[int index] { get => array[index]; set => array[index] = value; }
+        public T this[int index] => array[index];
     }
 
     public struct ActionBuffers

@@ -25,7 +25,7 @@ namespace XCharts.Runtime
 
     public class Axis : MainComponent
     {
-        public enum AxisType { Value, Category, Log, Time }
+        public enum AxisType { Category, Value }
         public AxisType type { get; set; } = AxisType.Category;
         public AxisName axisName { get; set; } = new AxisName();
     }

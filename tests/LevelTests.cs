@@ -138,11 +138,15 @@ public class LevelTests : GameTest
         var missile = Find<MissileScript>();
         Assert.Equal(Dino("Bot Observateur").Id, missile.TargetId);
         Assert.True(missile.GetComponent<SpriteRenderer>());
+        var trail = missile.transform.GetChild(0).GetComponent<ParticleSystem>();
+        Assert.True(trail.isEmitting);
         float score = 0;
         Assert.True(Until(() => { if (missile) score = ScoreHandler.Instance.GetPlayerScore(missile.TargetId); return !missile; }, 5));
         Assert.InRange(ScoreHandler.Instance.GetPlayerScore(missile.TargetId), score - 500, score - 499);
         Assert.Contains("Missile(Clone)", DataBearer.Instance.CurrentAttempt.PlayersAttempts["Bot Observateur"].ObstaclesTouched.Select(t => t.PrefabName));
         Assert.NotNull(GameObject.Find("Explosion(Clone)"));
+        // The trail is left behind to fade out.
+        Assert.True(trail && trail.transform.parent == null && !trail.isEmitting);
     }
 
     [Fact]

@@ -58,6 +58,15 @@ public class SessionTests : GameTest
     }
 
     [Fact]
+    public void ClosingTheGameInASessionSavesIt()
+    {
+        StartSession("click IteratorBot", "set MaxTry");
+        Play("wait 1", "quit");
+        Assert.True(Host.HasQuit);
+        Assert.InRange(Saved(1).SessionTime, 1, 1.1);
+    }
+
+    [Fact]
     public void SeedsFollowTheSeedSettings()
     {
         StartSession("click OmnicientBot", "click UseDefaultSeed", "set CustomSeed 7", "click ChangeSeed", "set MaxTry 2", "set MaxDistance 20");
