@@ -92,6 +92,7 @@ public class GameController : SingletonMB<GameController>
         _scoreHandler = ScoreHandler.Instance;
         _playerHandler = PlayersHandler.Instance;
         _dataBearer = DataBearer.Instance;
+        Session = _dataBearer.Session;
 
         // Each ended attempt chains into the next round until a limit triggers ExitToMenu.
         _gameHandler.OnAttemptEnded += ProcessNextAttempt_OnAttemptEnded;
