@@ -106,7 +106,7 @@ public static class Commands
                     foreach (var element in Shown(document.rootVisualElement))
                         switch (element)
                         {
-                            case UnityEngine.UIElements.Button b: output.WriteLine($"Button {b.name}: {b.text}".Replace("Button : ", "Button: ")); break;
+                            case UnityEngine.UIElements.Button b: output.WriteLine($"Button{(b.name == null ? "" : " " + b.name)}: {b.text}"); break;
                             case Label label when label.name == "PlayerName":
                                 output.WriteLine($"Score {label.text}: {label.parent.Q<Label>("ScoreValue")?.text}"); break;
                         }
