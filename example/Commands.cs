@@ -30,8 +30,12 @@ public static class Commands
                 return;
             case "click": Click(argument, output); break;
             case "set": Set(argument, output); break;
-            case "hover": Point<IPointerEnterHandler>(argument, h => h.OnPointerEnter(new PointerEventData()), output); break;
-            case "leave": Point<IPointerExitHandler>(argument, h => h.OnPointerExit(new PointerEventData()), output); break;
+            case "hover":
+                if (!Point<IPointerEnterHandler>(argument, h => h.OnPointerEnter(new PointerEventData()))) output.WriteLine($"Nothing named {argument} here");
+                break;
+            case "leave":
+                if (!Point<IPointerExitHandler>(argument, h => h.OnPointerExit(new PointerEventData()))) output.WriteLine($"Nothing named {argument} here");
+                break;
             case "key":
                 var key = argument.Split(' ');
                 Host.SetKey(Enum.Parse<KeyCode>(key[0], true), key.Length > 1 && key[1] == "down");
@@ -44,22 +48,19 @@ public static class Commands
         if (Host.ActiveScene != scene) Host.Frame();
     }
 
-    static void Point<T>(string name, Action<T> action, TextWriter output)
+    /// <summary>Hands the pointer event to the handlers of the object with that name, if it has any.</summary>
+    static bool Point<T>(string name, Action<T> action)
     {
-        var handlers = GameObject.Find(name)?.GetComponents<T>();
-        if (handlers == null || handlers.Length == 0) output.WriteLine($"Nothing named {name} here");
-        else foreach (var handler in handlers) Host.Guard(() => action(handler));
+        var handlers = GameObject.Find(name)?.GetComponents<T>() ?? new T[0];
+        foreach (var handler in handlers) Host.Guard(() => action(handler));
+        return handlers.Length > 0;
     }
 
     /// <summary>A uGUI button or toggle by its object's name, else a shown UI Toolkit button by name
     /// or text (its text's first words are enough).</summary>
     static void Click(string name, TextWriter output)
     {
-        if (GameObject.Find(name)?.GetComponents<IPointerClickHandler>().Length > 0)
-        {
-            Point<IPointerClickHandler>(name, h => h.OnPointerClick(new PointerEventData()), output);
-            return;
-        }
+        if (Point<IPointerClickHandler>(name, h => h.OnPointerClick(new PointerEventData()))) return;
         var button = Object.FindObjectsOfType<UIDocument>().SelectMany(d => Shown(d.rootVisualElement)).OfType<UnityEngine.UIElements.Button>()
             .FirstOrDefault(b => b.name == name || b.text == name || b.text.StartsWith(name + " "));
         if (button == null) output.WriteLine($"Nothing to click named {name}");

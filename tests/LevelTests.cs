@@ -53,7 +53,7 @@ public class LevelTests : GameTest
         StartSession("click ObserverBot", "set MaxTry", "set StartSpeed 15", "set MaxSpeed 30");
         var tiles = Find<TileSpawner>().transform;
         float start = tiles.position.x, lowest = start;
-        Until(() => { lowest = Mathf.Clamp(tiles.position.x, -1000, lowest); return false; }, 20);
+        Until(() => { lowest = System.Math.Min(lowest, tiles.position.x); return false; }, 20);
         Assert.Equal(6, tiles.childCount);
         Assert.InRange(lowest, start - 15, start - 14);
         Assert.InRange(tiles.position.x, start - 15, start);
