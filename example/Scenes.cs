@@ -24,6 +24,10 @@ public static class Scenes
         Host.RegisterScene(Menu, BuildMainMenu);
         Host.RegisterScene(Play, BuildGame);
         Host.RegisterScene(Statistics, BuildStatistics);
+        // The project's layers: coins on 7, lasers, bad coins and missiles on 8, players on 9.
+        Host.NameLayer(7, "Bonus");
+        Host.NameLayer(8, "Obstacle");
+        Host.NameLayer(9, "Player");
     }
 
     // ------------------------------------------------------------------ main menu

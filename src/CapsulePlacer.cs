@@ -16,10 +16,10 @@ public class CapsulePlacer : MonoBehaviour
             laserEnabled = false;
             Debug.LogError("Les boules du laser ne sont pas définis.");
         }
-
-        // Overwrites the value set in the branch above, so missing ends only log; Update then
-        // dereferences them.
-        laserEnabled = DataBearer.Instance.Rules.Lasers;
+        else
+        {
+            laserEnabled = DataBearer.Instance.Rules.Lasers;
+        }
 
         if (!laserEnabled)
         {

@@ -92,7 +92,7 @@ public class IteratorBehaviour : PlayerBehaviour
 
     protected override Color ChoosePlayerColor()
     {
-        return new Color(255f, 70f, 0f); // Red
+        return new Color(1f, 70f / 255f, 0f); // Red
     }
 
     protected override bool ChooseIfPlayerIsHuman()

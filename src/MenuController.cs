@@ -146,8 +146,7 @@ public class MenuController : MonoBehaviour
     #region Level Settings Behaviours
 
     /// <summary>
-    /// An empty field is stored as 0; non-numeric text makes int.Parse throw and nothing is saved
-    /// for that key.
+    /// An empty field, or text that is no int, is stored as 0.
     /// </summary>
     public void SetMaxTry()
     {
@@ -155,7 +154,7 @@ public class MenuController : MonoBehaviour
         string maxTryInputValue = maxTryInputField.text;
         if (maxTryInputValue != "")
         {
-            maxTryCount = int.Parse(maxTryInputValue);
+            int.TryParse(maxTryInputValue, out maxTryCount);
         }
         PlayerPrefs.SetInt("MaxTrySettingValue", maxTryCount);
         Debug.Log(string.Format("Game's maximum try count is set to {0}", maxTryCount));
@@ -167,7 +166,7 @@ public class MenuController : MonoBehaviour
         string maxTimeInputValue = maxTimeInputField.text;
         if (maxTimeInputValue != "")
         {
-            maxTime = int.Parse(maxTimeInputValue);
+            int.TryParse(maxTimeInputValue, out maxTime);
         }
         PlayerPrefs.SetInt("MaxTimeSettingValue", maxTime);
         Debug.Log(string.Format("Game's session maximum time is set to {0} seconds", maxTime));
@@ -182,7 +181,7 @@ public class MenuController : MonoBehaviour
         string maxDistanceInputValue = maxDistanceInputField.text;
         if (maxDistanceInputValue != "")
         {
-            maxDistance = int.Parse(maxDistanceInputValue);
+            int.TryParse(maxDistanceInputValue, out maxDistance);
         }
         PlayerPrefs.SetFloat("MaxDistanceSettingValue", maxDistance);
         Debug.Log(string.Format("Level's max distance is set to {0} units", maxDistance));
@@ -207,7 +206,7 @@ public class MenuController : MonoBehaviour
     }
 
     /// <summary>
-    /// Same parsing rule as the other numeric fields: empty becomes 0, invalid text throws.
+    /// Same parsing rule as the other numeric fields: empty or invalid text becomes 0.
     /// </summary>
     public void SetDefaultSeedValue()
     {
@@ -215,7 +214,7 @@ public class MenuController : MonoBehaviour
         string inputValue = defaultSeedInputField.text;
         if (inputValue != "")
         {
-            seed = int.Parse(inputValue);
+            int.TryParse(inputValue, out seed);
         }
         PlayerPrefs.SetInt("DefaultSeedSettingValue", seed);
         Debug.Log(string.Format("Default seed has been set to {0}", seed));
@@ -227,7 +226,7 @@ public class MenuController : MonoBehaviour
         string inputValue = customSeedInputField.text;
         if (inputValue != "")
         {
-            seed = int.Parse(inputValue);
+            int.TryParse(inputValue, out seed);
         }
         PlayerPrefs.SetInt("CustomSeedSettingValue", seed);
         Debug.Log(string.Format("Custom seed has been set to {0}", seed));

@@ -20,8 +20,7 @@ public class MissileScript : MonoBehaviour
         StopParticles();
         if (renderSprite) {
             var quaternion = gameObject.transform.rotation;
-            // This writes the raw quaternion component, not an angle in degrees.
-            quaternion.z = 180;
+            quaternion *= Quaternion.Euler(0, 0, 180);
             GameObject.Instantiate(explosion, gameObject.transform.position, quaternion);
         }
         Destroy(gameObject);

@@ -81,7 +81,8 @@ public class ScorePannelScript : MonoBehaviour
         }
 
         // Instanciate the score panel.
-        root = scorePannelTemplate.CloneTree();
+        // Cloned once, so enabling the panel again shows the same one.
+        root ??= scorePannelTemplate.CloneTree();
         // These names must match the elements in the template, since Q returns null when nothing
         // matches.
         scorePanel = root.Q<VisualElement>("panel");

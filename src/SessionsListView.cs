@@ -30,7 +30,13 @@ public class SessionsListView : MonoBehaviour
         // The cast holds because Sessions is a List<SessionData>.
         listView.itemsSource = (System.Collections.IList)sessionDataList;
 
-        listView.makeItem = () => new Button();
+        listView.makeItem = () =>
+        {
+            var button = new Button();
+            // The session is read when clicked, so a row rebound to another session selects that one.
+            button.clicked += () => OnButtonClick((SessionData)button.userData);
+            return button;
+        };
 
         listView.bindItem = (element, index) =>
         {
@@ -50,7 +56,7 @@ public class SessionsListView : MonoBehaviour
 
             button.style.color = Color.white;  // Set the text color
             // Each button selects the session bound to its row.
-            button.clicked += () => OnButtonClick(sessionData);
+            button.userData = sessionData;
         };
 
         // 52 equals the button height of 50 plus its bottom margin of 2.

@@ -46,7 +46,7 @@ public class StatsMenuController : SingletonMB<StatsMenuController>
 
             for (int i = 0; i < lineCharts.Count; i++)
             {
-                Destroy(lineCharts[i]);
+                Destroy(lineCharts[i].gameObject);
             }
             lineCharts.Clear();
         }

@@ -74,6 +74,7 @@ namespace UnityEngine.UIElements
         readonly List<(Type type, Delegate callback)> callbacks = new List<(Type, Delegate)>();
 
         public string name { get; set; }
+        public object userData { get; set; }
         public VisualElement parent { get; private set; }
         public InlineStyle style { get; } = new InlineStyle();
 

@@ -204,10 +204,11 @@ namespace UnityEngine
         public static int height { get; } = 1080;
     }
 
-    public static class SortingLayer
+    /// <summary>Layer names, as the project's settings give them: Default, and those the host names.</summary>
+    public static class LayerMask
     {
         internal static readonly Dictionary<int, string> names = new Dictionary<int, string> { [0] = "Default" };
-        public static string IDToName(int id) => names.TryGetValue(id, out var name) ? name : "";
+        public static string LayerToName(int layer) => names.TryGetValue(layer, out var name) ? name : "";
     }
 
     // ---------------------------------------------------------------- objects
@@ -681,6 +682,9 @@ namespace UnityEngine
         public static string ActiveScene { get; private set; }
 
         public static void RegisterScene(string name, Action build) => scenes[name] = build;
+
+        /// <summary>Names a layer, as the project's settings do.</summary>
+        public static void NameLayer(int layer, string name) => LayerMask.names[layer] = name;
 
         /// <summary>A fresh start: no scene, time, keys or player prefs from an earlier run.</summary>
         public static void Boot(string firstScene)

@@ -36,6 +36,16 @@ public abstract class GameTest : IDisposable
 
     protected static string Screen() => Play("screen");
 
+    /// <summary>What the game logs while the action runs.</summary>
+    protected static string ConsoleOf(Action action)
+    {
+        var previous = Console.Out;
+        var log = new StringWriter();
+        Console.SetOut(log);
+        try { action(); } finally { Console.SetOut(previous); }
+        return log.ToString();
+    }
+
     /// <summary>The menu's settings, then Play.</summary>
     protected static void StartSession(params string[] settings) => Play(settings.Append("click Play").ToArray());
 

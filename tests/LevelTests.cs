@@ -143,7 +143,7 @@ public class LevelTests : GameTest
         float score = 0;
         Assert.True(Until(() => { if (missile) score = ScoreHandler.Instance.GetPlayerScore(missile.TargetId); return !missile; }, 5));
         Assert.InRange(ScoreHandler.Instance.GetPlayerScore(missile.TargetId), score - 500, score - 499);
-        Assert.Contains("Missile(Clone)", DataBearer.Instance.CurrentAttempt.PlayersAttempts["Bot Observateur"].ObstaclesTouched.Select(t => t.PrefabName));
+        Assert.Contains(("Missile(Clone)", "Obstacle"), DataBearer.Instance.CurrentAttempt.PlayersAttempts["Bot Observateur"].ObstaclesTouched.Select(t => (t.PrefabName, t.ObjectTypeName)));
         Assert.NotNull(GameObject.Find("Explosion(Clone)"));
         // The trail is left behind to fade out.
         Assert.True(trail && trail.transform.parent == null && !trail.isEmitting);

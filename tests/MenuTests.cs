@@ -48,19 +48,10 @@ public class MenuTests : GameTest
     }
 
     [Fact]
-    public void TextThatIsNoNumberLeavesTheStoredValue()
+    public void TextThatIsNoNumberIsStoredAsZero()
     {
-        Assert.Contains("FormatException", ConsoleOf(() => Play("set MaxTry lots")));
-        Assert.Equal(3, PlayerPrefs.GetInt("MaxTrySettingValue"));
-    }
-
-    static string ConsoleOf(System.Action action)
-    {
-        var previous = System.Console.Out;
-        var log = new System.IO.StringWriter();
-        System.Console.SetOut(log);
-        try { action(); } finally { System.Console.SetOut(previous); }
-        return log.ToString();
+        Assert.DoesNotContain("Exception", ConsoleOf(() => Play("set MaxTry lots")));
+        Assert.Equal(0, PlayerPrefs.GetInt("MaxTrySettingValue"));
     }
 
     [Fact]

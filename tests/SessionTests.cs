@@ -1,3 +1,4 @@
+using System.IO;
 using System.Linq;
 using UnityEngine;
 using Xunit;
@@ -32,6 +33,13 @@ public class SessionTests : GameTest
 
         StartSession("click OmnicientBot", "set MaxTry 1", "set MaxDistance 20");
         Assert.True(Until(BackInMenu, 30));
+        Assert.Equal(2, Saved(2).SessionNumber);
+
+        // With the first file deleted, the next session takes a free number.
+        File.Delete(Path.Combine(SessionsFolder, "Session_1.json"));
+        StartSession("click OmnicientBot", "set MaxTry 1", "set MaxDistance 20");
+        Assert.True(Until(BackInMenu, 30));
+        Assert.Equal(3, Saved(3).SessionNumber);
         Assert.Equal(2, Saved(2).SessionNumber);
     }
 

@@ -59,8 +59,24 @@ public class StatisticsTests : GameTest
         Assert.Equal(new[] { "Chart Scores dans le temps | round 1 | x: Temps (ticks) | y: Score | legend: Omnicient, Itérateur",
                              "  Omnicient: (10, 500) (20, 302)", "  Itérateur: (10, 500) (20, 302)" },
             Screen().Split('\n').Where(l => l.StartsWith("Chart") || l.StartsWith("  ")));
+        // The earlier session's panels are gone with their charts.
+        Assert.Single(FindAll<GraphPanelScript>());
         Play("click ExitButton");
         Assert.True(BackInMenu());
+    }
+
+    [Fact]
+    public void ARowReboundToAnotherSessionSelectsOnlyThatSession()
+    {
+        Save(1, new DateTime(2026, 12, 12), 1);
+        Save(2, new DateTime(2026, 12, 13), 1);
+        Play("click Stats");
+        // The list view reuses a row for another entry when it scrolls.
+        var list = Find<UnityEngine.UIElements.UIDocument>().rootVisualElement.Q<UnityEngine.UIElements.ListView>("ListViewSessions");
+        list.bindItem(list.Children().First(), 1);
+        var log = ConsoleOf(() => Play("click Session 2"));
+        Assert.Contains("Session Chart 2", log);
+        Assert.DoesNotContain("Session Chart 1", log);
     }
 
     [Fact]

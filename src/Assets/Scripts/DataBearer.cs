@@ -88,7 +88,7 @@ namespace Assets.Scripts {
             GameObject go = args.objectTouched;
             TouchedGameObject tgo = new TouchedGameObject {
                 FullObjectName = go.name,
-                ObjectTypeName = SortingLayer.IDToName(go.layer),
+                ObjectTypeName = LayerMask.LayerToName(go.layer),
                 GameSpeed = _gameHandler.MapSpeed,
                 PrefabName = go.name,
                 TickTimeWhenTouched = _gameHandler.TickAttemptDuration
@@ -106,7 +106,7 @@ namespace Assets.Scripts {
             GameObject go = args.objectTouched;
             TouchedGameObject tgo = new TouchedGameObject {
                 FullObjectName = go.name,
-                ObjectTypeName = SortingLayer.IDToName(go.layer),
+                ObjectTypeName = LayerMask.LayerToName(go.layer),
                 GameSpeed = _gameHandler.MapSpeed,
                 PrefabName = go.name,
                 TickTimeWhenTouched = _gameHandler.TickAttemptDuration
@@ -128,9 +128,10 @@ namespace Assets.Scripts {
             }
 
             // The number comes from counting existing JSON files plus one: with 4 files the
-            // session becomes Session_5.json. Deleting a file can make a later number collide and
-            // overwrite.
+            // session becomes Session_5.json. After a deleted file, the next free number is taken so
+            // that no saved session is overwritten.
             int nbFiles = Directory.GetFiles(folder, "*.json").Length + 1;
+            while (File.Exists(Path.Combine(folder, $"Session_{nbFiles}.json"))) nbFiles++;
             Session.SessionNumber = nbFiles;
 
             // SessionNumber is set before serializing so the file name and the stored number
@@ -222,6 +223,8 @@ namespace Assets.Scripts {
             // then destroyed.
             Session = GetSettings();
             base.Awake();
+            // A duplicate is destroyed by base.Awake and records nothing.
+            if (Instance != this) return;
 
             _gameHandler = GameHandler.Instance;
             _scoreHandler = ScoreHandler.Instance;
