@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using Assets.Scripts;
@@ -35,11 +34,7 @@ public class OtherScriptsTests : GameTest
     public void TestscriptLogsOneLinePerSensor()
     {
         new GameObject("Sensing", typeof(SensorsScript), typeof(testscript));
-        var log = new StringWriter();
-        var console = Console.Out;
-        Console.SetOut(log);
-        try { Host.Frame(); } finally { Console.SetOut(console); }
-        var lines = log.ToString().Split('\n', StringSplitOptions.RemoveEmptyEntries);
+        var lines = ConsoleOf(Host.Frame).Split('\n', StringSplitOptions.RemoveEmptyEntries);
         Assert.Equal(Enumerable.Range(1, 13).Select(i => $"{i} : Layer: -1, Distance: 20"), lines);
     }
 
