@@ -71,8 +71,9 @@ public class GameController : SingletonMB<GameController>
         IsExiting = true;
         Debug.Log("Session END");
         // Restores timeScale before the scene change, otherwise a paused game would load the menu
-        // with time frozen.
+        // with time frozen, or a rush-mode game with time sped up.
         _gameHandler.ResumeGame();
+        Time.timeScale = 1;
         // Skipped when the attempt is already ending, so the end events are not raised twice.
         if (!_gameHandler.AttemptEnding) _gameHandler.HaltAttempt(message);
         Clean();
