@@ -283,7 +283,7 @@ public static class Scenes
         VisualTreeAsset.FromFile(Path.Combine(AppContext.BaseDirectory, "Assets", "UI", name + ".uxml"));
 
     /// <summary>Sets a serialized field, as a scene file does.</summary>
-    static void Set(object target, string field, object value)
+    public static void Set(object target, string field, object value)
     {
         const BindingFlags flags = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
         for (var type = target.GetType(); type != null; type = type.BaseType)

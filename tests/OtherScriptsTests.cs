@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Reflection;
 using Assets.Scripts;
 using TMPro;
 using UnityEngine;
@@ -8,18 +7,15 @@ using Xunit;
 
 public class OtherScriptsTests : GameTest
 {
-    static void Set(object target, string field, object value) =>
-        target.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(target, value);
-
     [Fact]
     public void DropdownSampleShowsBothSelectedValuesOrAsksForASelection()
     {
         var go = new GameObject("Dropdowns", typeof(DropdownSample), typeof(TextMeshProUGUI), typeof(TMP_Dropdown), typeof(TMP_Dropdown));
         var sample = go.GetComponent<DropdownSample>();
         var dropdowns = go.GetComponents<TMP_Dropdown>();
-        Set(sample, "text", go.GetComponent<TextMeshProUGUI>());
-        Set(sample, "dropdownWithoutPlaceholder", dropdowns[0]);
-        Set(sample, "dropdownWithPlaceholder", dropdowns[1]);
+        Scenes.Set(sample, "text", go.GetComponent<TextMeshProUGUI>());
+        Scenes.Set(sample, "dropdownWithoutPlaceholder", dropdowns[0]);
+        Scenes.Set(sample, "dropdownWithPlaceholder", dropdowns[1]);
 
         dropdowns[0].value = 2;
         dropdowns[1].value = -1;
