@@ -12,14 +12,14 @@ namespace Unity.VisualScripting.Generated.Aot {
 			// Both operands are typed as UnityEngine.Object, not as Outline. The == an Outline
 			// graph reaches is the operator declared on UnityEngine.Object, so that signature is
 			// the one kept here. The same holds for every type in this class.
-			UnityEngine.Object native_values = default(UnityEngine.Object);
-			UnityEngine.Object native_to_compare = default(UnityEngine.Object);
+			UnityEngine.Object value0 = default(UnityEngine.Object);
+			UnityEngine.Object value1 = default(UnityEngine.Object);
 
 			// Writing the comparison directly binds to UnityEngine.Object's ==, which keeps that
 			// operator referenced. The result is never read. Both locals are default, so they are
 			// null and the comparison is null against null; the value plays no part in what is
 			// kept.
-			var a1 = native_values == native_to_compare;
+			var ret2 = value0 == value1;
 			// The invoker is closed over (Object, Object, Boolean), with the last type argument as
 			// the result. Naming it here makes the ahead-of-time build emit that exact
 			// instantiation, which is how a graph calls the operator where code cannot be
@@ -29,7 +29,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			// This references the overload that takes a target plus both typed operands, so its
 			// body is compiled for this instantiation. The target is null because the operator is
 			// static.
-			r1.Invoke(null, native_values, native_to_compare);
+			r1.Invoke(null, value0, value1);
 			// This references the other Invoke overload, the one with no typed operands. Graphs
 			// can reach the invoker through either entry point, and each must exist in the build
 			// for this instantiation.
@@ -37,14 +37,14 @@ namespace Unity.VisualScripting.Generated.Aot {
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_UI_Outline_op_Inequality() {
-			UnityEngine.Object native_values = default(UnityEngine.Object);
-			UnityEngine.Object native_to_compare = default(UnityEngine.Object);
+			UnityEngine.Object value0 = default(UnityEngine.Object);
+			UnityEngine.Object value1 = default(UnityEngine.Object);
 
 			// Inequality is a separate operator method on UnityEngine.Object. Keeping == does not
 			// keep !=, so it needs its own expression and invoker.
-			var a1 = native_values != native_to_compare;
+			var ret2 = value0 != value1;
 			var r1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			r1.Invoke(null, native_values, native_to_compare);
+			r1.Invoke(null, value0, value1);
 			r1.Invoke(null);
 		}
 		/// <summary>
@@ -54,74 +54,74 @@ namespace Unity.VisualScripting.Generated.Aot {
 		/// </summary>
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_UI_PositionAsUV1_op_Implicit() {
-			UnityEngine.Object native_values = default(UnityEngine.Object);
+			UnityEngine.Object value0 = default(UnityEngine.Object);
 
 			// Assigning the object to a bool uses UnityEngine.Object's implicit conversion. This
 			// is the truth test a graph makes when it checks whether a reference is set. It yields
 			// false for null and for a destroyed object, which a plain reference check would not.
-			System.Boolean a1 = native_values;
+			System.Boolean ret1 = value0;
 			// Closed over (Object, Boolean): one operand and the result, matching the unary
 			// conversion. It uses a different instantiation from the two-operand comparisons, so
 			// it has to be named on its own.
 			var r1 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			// This references the typed single-operand overload. The target is null because the
 			// conversion is static.
-			r1.Invoke(null, native_values);
+			r1.Invoke(null, value0);
 			// As in the comparison stubs, this keeps the Invoke overload without typed operands
 			// for this instantiation.
 			r1.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_UI_PositionAsUV1_op_Equality() {
-			UnityEngine.Object native_values = default(UnityEngine.Object);
-			UnityEngine.Object native_to_compare = default(UnityEngine.Object);
+			UnityEngine.Object value0 = default(UnityEngine.Object);
+			UnityEngine.Object value1 = default(UnityEngine.Object);
 
-			var a1 = native_values == native_to_compare;
+			var ret2 = value0 == value1;
 			var r1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			r1.Invoke(null, native_values, native_to_compare);
+			r1.Invoke(null, value0, value1);
 			r1.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_UI_PositionAsUV1_op_Inequality() {
-			UnityEngine.Object native_values = default(UnityEngine.Object);
-			UnityEngine.Object native_to_compare = default(UnityEngine.Object);
+			UnityEngine.Object value0 = default(UnityEngine.Object);
+			UnityEngine.Object value1 = default(UnityEngine.Object);
 
-			var a1 = native_values != native_to_compare;
+			var ret2 = value0 != value1;
 			var r1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			r1.Invoke(null, native_values, native_to_compare);
+			r1.Invoke(null, value0, value1);
 			r1.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_UI_Shadow_op_Implicit() {
-			UnityEngine.Object native_values = default(UnityEngine.Object);
+			UnityEngine.Object value0 = default(UnityEngine.Object);
 
 			// Shadow's truth test is UnityEngine.Object's conversion. A destroyed Shadow tests
 			// false even while the reference itself is non-null.
-			System.Boolean a1 = native_values;
+			System.Boolean ret1 = value0;
 			var r1 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			r1.Invoke(null, native_values);
+			r1.Invoke(null, value0);
 			r1.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_UI_Shadow_op_Equality() {
-			UnityEngine.Object native_values = default(UnityEngine.Object);
-			UnityEngine.Object native_to_compare = default(UnityEngine.Object);
+			UnityEngine.Object value0 = default(UnityEngine.Object);
+			UnityEngine.Object value1 = default(UnityEngine.Object);
 
-			var a1 = native_values == native_to_compare;
+			var ret2 = value0 == value1;
 			var r1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			r1.Invoke(null, native_values, native_to_compare);
+			r1.Invoke(null, value0, value1);
 			r1.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_UI_Shadow_op_Inequality() {
-			UnityEngine.Object native_values = default(UnityEngine.Object);
-			UnityEngine.Object native_to_compare = default(UnityEngine.Object);
+			UnityEngine.Object value0 = default(UnityEngine.Object);
+			UnityEngine.Object value1 = default(UnityEngine.Object);
 
 			// Shadow's != binds to UnityEngine.Object, like every other comparison here. Typing
 			// the locals as Shadow would still resolve to the same operator.
-			var a1 = native_values != native_to_compare;
+			var ret2 = value0 != value1;
 			var r1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			r1.Invoke(null, native_values, native_to_compare);
+			r1.Invoke(null, value0, value1);
 			r1.Invoke(null);
 		}
 		/// <summary>
@@ -130,62 +130,62 @@ namespace Unity.VisualScripting.Generated.Aot {
 		/// </summary>
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_UIElements_PanelEventHandler_op_Implicit() {
-			UnityEngine.Object native_values = default(UnityEngine.Object);
+			UnityEngine.Object value0 = default(UnityEngine.Object);
 
 			// Same conversion as above. The local is default, so the assignment is a null test and
 			// its value is never read.
-			System.Boolean a1 = native_values;
+			System.Boolean ret1 = value0;
 			var r1 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			r1.Invoke(null, native_values);
+			r1.Invoke(null, value0);
 			r1.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_UIElements_PanelEventHandler_op_Equality() {
-			UnityEngine.Object native_values = default(UnityEngine.Object);
-			UnityEngine.Object native_to_compare = default(UnityEngine.Object);
+			UnityEngine.Object value0 = default(UnityEngine.Object);
+			UnityEngine.Object value1 = default(UnityEngine.Object);
 
-			var a1 = native_values == native_to_compare;
+			var ret2 = value0 == value1;
 			var r1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			r1.Invoke(null, native_values, native_to_compare);
+			r1.Invoke(null, value0, value1);
 			r1.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_UIElements_PanelEventHandler_op_Inequality() {
-			UnityEngine.Object native_values = default(UnityEngine.Object);
-			UnityEngine.Object native_to_compare = default(UnityEngine.Object);
+			UnityEngine.Object value0 = default(UnityEngine.Object);
+			UnityEngine.Object value1 = default(UnityEngine.Object);
 
-			var a1 = native_values != native_to_compare;
+			var ret2 = value0 != value1;
 			var r1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			r1.Invoke(null, native_values, native_to_compare);
+			r1.Invoke(null, value0, value1);
 			r1.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_UIElements_PanelRaycaster_op_Implicit() {
-			UnityEngine.Object native_values = default(UnityEngine.Object);
+			UnityEngine.Object value0 = default(UnityEngine.Object);
 
-			System.Boolean a1 = native_values;
+			System.Boolean ret1 = value0;
 			var r1 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			r1.Invoke(null, native_values);
+			r1.Invoke(null, value0);
 			r1.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_UIElements_PanelRaycaster_op_Equality() {
-			UnityEngine.Object native_values = default(UnityEngine.Object);
-			UnityEngine.Object native_to_compare = default(UnityEngine.Object);
+			UnityEngine.Object value0 = default(UnityEngine.Object);
+			UnityEngine.Object value1 = default(UnityEngine.Object);
 
-			var a1 = native_values == native_to_compare;
+			var ret2 = value0 == value1;
 			var r1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			r1.Invoke(null, native_values, native_to_compare);
+			r1.Invoke(null, value0, value1);
 			r1.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_UIElements_PanelRaycaster_op_Inequality() {
-			UnityEngine.Object native_values = default(UnityEngine.Object);
-			UnityEngine.Object native_to_compare = default(UnityEngine.Object);
+			UnityEngine.Object value0 = default(UnityEngine.Object);
+			UnityEngine.Object value1 = default(UnityEngine.Object);
 
-			var a1 = native_values != native_to_compare;
+			var ret2 = value0 != value1;
 			var r1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			r1.Invoke(null, native_values, native_to_compare);
+			r1.Invoke(null, value0, value1);
 			r1.Invoke(null);
 		}
 		/// <summary>
@@ -195,176 +195,176 @@ namespace Unity.VisualScripting.Generated.Aot {
 		/// </summary>
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_EventSystems_EventSystem_op_Implicit() {
-			UnityEngine.Object native_values = default(UnityEngine.Object);
+			UnityEngine.Object value0 = default(UnityEngine.Object);
 
-			System.Boolean a1 = native_values;
+			System.Boolean ret1 = value0;
 			var r1 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			r1.Invoke(null, native_values);
+			r1.Invoke(null, value0);
 			r1.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_EventSystems_EventSystem_op_Equality() {
-			UnityEngine.Object native_values = default(UnityEngine.Object);
-			UnityEngine.Object native_to_compare = default(UnityEngine.Object);
+			UnityEngine.Object value0 = default(UnityEngine.Object);
+			UnityEngine.Object value1 = default(UnityEngine.Object);
 
-			var a1 = native_values == native_to_compare;
+			var ret2 = value0 == value1;
 			var r1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			r1.Invoke(null, native_values, native_to_compare);
+			r1.Invoke(null, value0, value1);
 			r1.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_EventSystems_EventSystem_op_Inequality() {
-			UnityEngine.Object native_values = default(UnityEngine.Object);
-			UnityEngine.Object native_to_compare = default(UnityEngine.Object);
+			UnityEngine.Object value0 = default(UnityEngine.Object);
+			UnityEngine.Object value1 = default(UnityEngine.Object);
 
-			var a1 = native_values != native_to_compare;
+			var ret2 = value0 != value1;
 			var r1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			r1.Invoke(null, native_values, native_to_compare);
+			r1.Invoke(null, value0, value1);
 			r1.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_EventSystems_EventTrigger_op_Implicit() {
-			UnityEngine.Object native_values = default(UnityEngine.Object);
+			UnityEngine.Object value0 = default(UnityEngine.Object);
 
-			System.Boolean a1 = native_values;
+			System.Boolean ret1 = value0;
 			var r1 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			r1.Invoke(null, native_values);
+			r1.Invoke(null, value0);
 			r1.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_EventSystems_EventTrigger_op_Equality() {
-			UnityEngine.Object native_values = default(UnityEngine.Object);
-			UnityEngine.Object native_to_compare = default(UnityEngine.Object);
+			UnityEngine.Object value0 = default(UnityEngine.Object);
+			UnityEngine.Object value1 = default(UnityEngine.Object);
 
-			var a1 = native_values == native_to_compare;
+			var ret2 = value0 == value1;
 			var r1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			r1.Invoke(null, native_values, native_to_compare);
+			r1.Invoke(null, value0, value1);
 			r1.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_EventSystems_EventTrigger_op_Inequality() {
-			UnityEngine.Object native_values = default(UnityEngine.Object);
-			UnityEngine.Object native_to_compare = default(UnityEngine.Object);
+			UnityEngine.Object value0 = default(UnityEngine.Object);
+			UnityEngine.Object value1 = default(UnityEngine.Object);
 
-			var a1 = native_values != native_to_compare;
+			var ret2 = value0 != value1;
 			var r1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			r1.Invoke(null, native_values, native_to_compare);
+			r1.Invoke(null, value0, value1);
 			r1.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_EventSystems_BaseInput_op_Implicit() {
-			UnityEngine.Object native_values = default(UnityEngine.Object);
+			UnityEngine.Object value0 = default(UnityEngine.Object);
 
-			System.Boolean a1 = native_values;
+			System.Boolean ret1 = value0;
 			var r1 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			r1.Invoke(null, native_values);
+			r1.Invoke(null, value0);
 			r1.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_EventSystems_BaseInput_op_Equality() {
-			UnityEngine.Object native_values = default(UnityEngine.Object);
-			UnityEngine.Object native_to_compare = default(UnityEngine.Object);
+			UnityEngine.Object value0 = default(UnityEngine.Object);
+			UnityEngine.Object value1 = default(UnityEngine.Object);
 
-			var a1 = native_values == native_to_compare;
+			var ret2 = value0 == value1;
 			var r1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			r1.Invoke(null, native_values, native_to_compare);
+			r1.Invoke(null, value0, value1);
 			r1.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_EventSystems_BaseInput_op_Inequality() {
-			UnityEngine.Object native_values = default(UnityEngine.Object);
-			UnityEngine.Object native_to_compare = default(UnityEngine.Object);
+			UnityEngine.Object value0 = default(UnityEngine.Object);
+			UnityEngine.Object value1 = default(UnityEngine.Object);
 
-			var a1 = native_values != native_to_compare;
+			var ret2 = value0 != value1;
 			var r1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			r1.Invoke(null, native_values, native_to_compare);
+			r1.Invoke(null, value0, value1);
 			r1.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_EventSystems_BaseInputModule_op_Implicit() {
-			UnityEngine.Object native_values = default(UnityEngine.Object);
+			UnityEngine.Object value0 = default(UnityEngine.Object);
 
-			System.Boolean a1 = native_values;
+			System.Boolean ret1 = value0;
 			var r1 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			r1.Invoke(null, native_values);
+			r1.Invoke(null, value0);
 			r1.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_EventSystems_BaseInputModule_op_Equality() {
-			UnityEngine.Object native_values = default(UnityEngine.Object);
-			UnityEngine.Object native_to_compare = default(UnityEngine.Object);
+			UnityEngine.Object value0 = default(UnityEngine.Object);
+			UnityEngine.Object value1 = default(UnityEngine.Object);
 
-			var a1 = native_values == native_to_compare;
+			var ret2 = value0 == value1;
 			var r1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			r1.Invoke(null, native_values, native_to_compare);
+			r1.Invoke(null, value0, value1);
 			r1.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_EventSystems_BaseInputModule_op_Inequality() {
-			UnityEngine.Object native_values = default(UnityEngine.Object);
-			UnityEngine.Object native_to_compare = default(UnityEngine.Object);
+			UnityEngine.Object value0 = default(UnityEngine.Object);
+			UnityEngine.Object value1 = default(UnityEngine.Object);
 
-			var a1 = native_values != native_to_compare;
+			var ret2 = value0 != value1;
 			var r1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			r1.Invoke(null, native_values, native_to_compare);
+			r1.Invoke(null, value0, value1);
 			r1.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_EventSystems_PointerInputModule_op_Implicit() {
-			UnityEngine.Object native_values = default(UnityEngine.Object);
+			UnityEngine.Object value0 = default(UnityEngine.Object);
 
-			System.Boolean a1 = native_values;
+			System.Boolean ret1 = value0;
 			var r1 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			r1.Invoke(null, native_values);
+			r1.Invoke(null, value0);
 			r1.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_EventSystems_PointerInputModule_op_Equality() {
-			UnityEngine.Object native_values = default(UnityEngine.Object);
-			UnityEngine.Object native_to_compare = default(UnityEngine.Object);
+			UnityEngine.Object value0 = default(UnityEngine.Object);
+			UnityEngine.Object value1 = default(UnityEngine.Object);
 
-			var a1 = native_values == native_to_compare;
+			var ret2 = value0 == value1;
 			var r1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			r1.Invoke(null, native_values, native_to_compare);
+			r1.Invoke(null, value0, value1);
 			r1.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_EventSystems_PointerInputModule_op_Inequality() {
-			UnityEngine.Object native_values = default(UnityEngine.Object);
-			UnityEngine.Object native_to_compare = default(UnityEngine.Object);
+			UnityEngine.Object value0 = default(UnityEngine.Object);
+			UnityEngine.Object value1 = default(UnityEngine.Object);
 
-			var a1 = native_values != native_to_compare;
+			var ret2 = value0 != value1;
 			var r1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			r1.Invoke(null, native_values, native_to_compare);
+			r1.Invoke(null, value0, value1);
 			r1.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_EventSystems_StandaloneInputModule_op_Implicit() {
-			UnityEngine.Object native_values = default(UnityEngine.Object);
+			UnityEngine.Object value0 = default(UnityEngine.Object);
 
-			System.Boolean a1 = native_values;
+			System.Boolean ret1 = value0;
 			var r1 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			r1.Invoke(null, native_values);
+			r1.Invoke(null, value0);
 			r1.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_EventSystems_StandaloneInputModule_op_Equality() {
-			UnityEngine.Object native_values = default(UnityEngine.Object);
-			UnityEngine.Object native_to_compare = default(UnityEngine.Object);
+			UnityEngine.Object value0 = default(UnityEngine.Object);
+			UnityEngine.Object value1 = default(UnityEngine.Object);
 
-			var a1 = native_values == native_to_compare;
+			var ret2 = value0 == value1;
 			var r1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			r1.Invoke(null, native_values, native_to_compare);
+			r1.Invoke(null, value0, value1);
 			r1.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_EventSystems_StandaloneInputModule_op_Inequality() {
-			UnityEngine.Object native_values = default(UnityEngine.Object);
-			UnityEngine.Object native_to_compare = default(UnityEngine.Object);
+			UnityEngine.Object value0 = default(UnityEngine.Object);
+			UnityEngine.Object value1 = default(UnityEngine.Object);
 
-			var a1 = native_values != native_to_compare;
+			var ret2 = value0 != value1;
 			var r1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			r1.Invoke(null, native_values, native_to_compare);
+			r1.Invoke(null, value0, value1);
 			r1.Invoke(null);
 		}
 		/// <summary>
@@ -373,89 +373,89 @@ namespace Unity.VisualScripting.Generated.Aot {
 		/// </summary>
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_EventSystems_BaseRaycaster_op_Implicit() {
-			UnityEngine.Object native_values = default(UnityEngine.Object);
+			UnityEngine.Object value0 = default(UnityEngine.Object);
 
-			System.Boolean a1 = native_values;
+			System.Boolean ret1 = value0;
 			var r1 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			r1.Invoke(null, native_values);
+			r1.Invoke(null, value0);
 			r1.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_EventSystems_BaseRaycaster_op_Equality() {
-			UnityEngine.Object native_values = default(UnityEngine.Object);
-			UnityEngine.Object native_to_compare = default(UnityEngine.Object);
+			UnityEngine.Object value0 = default(UnityEngine.Object);
+			UnityEngine.Object value1 = default(UnityEngine.Object);
 
-			var a1 = native_values == native_to_compare;
+			var ret2 = value0 == value1;
 			var r1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			r1.Invoke(null, native_values, native_to_compare);
+			r1.Invoke(null, value0, value1);
 			r1.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_EventSystems_BaseRaycaster_op_Inequality() {
-			UnityEngine.Object native_values = default(UnityEngine.Object);
-			UnityEngine.Object native_to_compare = default(UnityEngine.Object);
+			UnityEngine.Object value0 = default(UnityEngine.Object);
+			UnityEngine.Object value1 = default(UnityEngine.Object);
 
-			var a1 = native_values != native_to_compare;
+			var ret2 = value0 != value1;
 			var r1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			r1.Invoke(null, native_values, native_to_compare);
+			r1.Invoke(null, value0, value1);
 			r1.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_EventSystems_Physics2DRaycaster_op_Implicit() {
-			UnityEngine.Object native_values = default(UnityEngine.Object);
+			UnityEngine.Object value0 = default(UnityEngine.Object);
 
-			System.Boolean a1 = native_values;
+			System.Boolean ret1 = value0;
 			var r1 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			r1.Invoke(null, native_values);
+			r1.Invoke(null, value0);
 			r1.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_EventSystems_Physics2DRaycaster_op_Equality() {
-			UnityEngine.Object native_values = default(UnityEngine.Object);
-			UnityEngine.Object native_to_compare = default(UnityEngine.Object);
+			UnityEngine.Object value0 = default(UnityEngine.Object);
+			UnityEngine.Object value1 = default(UnityEngine.Object);
 
-			var a1 = native_values == native_to_compare;
+			var ret2 = value0 == value1;
 			var r1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			r1.Invoke(null, native_values, native_to_compare);
+			r1.Invoke(null, value0, value1);
 			r1.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_EventSystems_Physics2DRaycaster_op_Inequality() {
-			UnityEngine.Object native_values = default(UnityEngine.Object);
-			UnityEngine.Object native_to_compare = default(UnityEngine.Object);
+			UnityEngine.Object value0 = default(UnityEngine.Object);
+			UnityEngine.Object value1 = default(UnityEngine.Object);
 
-			var a1 = native_values != native_to_compare;
+			var ret2 = value0 != value1;
 			var r1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			r1.Invoke(null, native_values, native_to_compare);
+			r1.Invoke(null, value0, value1);
 			r1.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_EventSystems_PhysicsRaycaster_op_Implicit() {
-			UnityEngine.Object native_values = default(UnityEngine.Object);
+			UnityEngine.Object value0 = default(UnityEngine.Object);
 
-			System.Boolean a1 = native_values;
+			System.Boolean ret1 = value0;
 			var r1 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			r1.Invoke(null, native_values);
+			r1.Invoke(null, value0);
 			r1.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_EventSystems_PhysicsRaycaster_op_Equality() {
-			UnityEngine.Object native_values = default(UnityEngine.Object);
-			UnityEngine.Object native_to_compare = default(UnityEngine.Object);
+			UnityEngine.Object value0 = default(UnityEngine.Object);
+			UnityEngine.Object value1 = default(UnityEngine.Object);
 
-			var a1 = native_values == native_to_compare;
+			var ret2 = value0 == value1;
 			var r1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			r1.Invoke(null, native_values, native_to_compare);
+			r1.Invoke(null, value0, value1);
 			r1.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_EventSystems_PhysicsRaycaster_op_Inequality() {
-			UnityEngine.Object native_values = default(UnityEngine.Object);
-			UnityEngine.Object native_to_compare = default(UnityEngine.Object);
+			UnityEngine.Object value0 = default(UnityEngine.Object);
+			UnityEngine.Object value1 = default(UnityEngine.Object);
 
-			var a1 = native_values != native_to_compare;
+			var ret2 = value0 != value1;
 			var r1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			r1.Invoke(null, native_values, native_to_compare);
+			r1.Invoke(null, value0, value1);
 			r1.Invoke(null);
 		}
 		/// <summary>
@@ -464,31 +464,31 @@ namespace Unity.VisualScripting.Generated.Aot {
 		/// </summary>
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_EventSystems_UIBehaviour_op_Implicit() {
-			UnityEngine.Object native_values = default(UnityEngine.Object);
+			UnityEngine.Object value0 = default(UnityEngine.Object);
 
-			System.Boolean a1 = native_values;
+			System.Boolean ret1 = value0;
 			var r1 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			r1.Invoke(null, native_values);
+			r1.Invoke(null, value0);
 			r1.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_EventSystems_UIBehaviour_op_Equality() {
-			UnityEngine.Object native_values = default(UnityEngine.Object);
-			UnityEngine.Object native_to_compare = default(UnityEngine.Object);
+			UnityEngine.Object value0 = default(UnityEngine.Object);
+			UnityEngine.Object value1 = default(UnityEngine.Object);
 
-			var a1 = native_values == native_to_compare;
+			var ret2 = value0 == value1;
 			var r1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			r1.Invoke(null, native_values, native_to_compare);
+			r1.Invoke(null, value0, value1);
 			r1.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_EventSystems_UIBehaviour_op_Inequality() {
-			UnityEngine.Object native_values = default(UnityEngine.Object);
-			UnityEngine.Object native_to_compare = default(UnityEngine.Object);
+			UnityEngine.Object value0 = default(UnityEngine.Object);
+			UnityEngine.Object value1 = default(UnityEngine.Object);
 
-			var a1 = native_values != native_to_compare;
+			var ret2 = value0 != value1;
 			var r1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			r1.Invoke(null, native_values, native_to_compare);
+			r1.Invoke(null, value0, value1);
 			r1.Invoke(null);
 		}
 		/// <summary>
@@ -498,121 +498,121 @@ namespace Unity.VisualScripting.Generated.Aot {
 		/// </summary>
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Timeline_ActivationTrack_op_Implicit() {
-			UnityEngine.Object native_values = default(UnityEngine.Object);
+			UnityEngine.Object value0 = default(UnityEngine.Object);
 
-			System.Boolean a1 = native_values;
+			System.Boolean ret1 = value0;
 			var r1 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			r1.Invoke(null, native_values);
+			r1.Invoke(null, value0);
 			r1.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Timeline_ActivationTrack_op_Equality() {
-			UnityEngine.Object native_values = default(UnityEngine.Object);
-			UnityEngine.Object native_to_compare = default(UnityEngine.Object);
+			UnityEngine.Object value0 = default(UnityEngine.Object);
+			UnityEngine.Object value1 = default(UnityEngine.Object);
 
-			var a1 = native_values == native_to_compare;
+			var ret2 = value0 == value1;
 			var r1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			r1.Invoke(null, native_values, native_to_compare);
+			r1.Invoke(null, value0, value1);
 			r1.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Timeline_ActivationTrack_op_Inequality() {
-			UnityEngine.Object native_values = default(UnityEngine.Object);
-			UnityEngine.Object native_to_compare = default(UnityEngine.Object);
+			UnityEngine.Object value0 = default(UnityEngine.Object);
+			UnityEngine.Object value1 = default(UnityEngine.Object);
 
-			var a1 = native_values != native_to_compare;
+			var ret2 = value0 != value1;
 			// Same invoker instantiation as every other two-operand stub. The type argument order
 			// is operand, operand, result.
 			var r1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			r1.Invoke(null, native_values, native_to_compare);
+			r1.Invoke(null, value0, value1);
 			r1.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Timeline_AnimationPlayableAsset_op_Implicit() {
-			UnityEngine.Object native_values = default(UnityEngine.Object);
+			UnityEngine.Object value0 = default(UnityEngine.Object);
 
-			System.Boolean a1 = native_values;
+			System.Boolean ret1 = value0;
 			var r1 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			r1.Invoke(null, native_values);
+			r1.Invoke(null, value0);
 			r1.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Timeline_AnimationPlayableAsset_op_Equality() {
-			UnityEngine.Object native_values = default(UnityEngine.Object);
-			UnityEngine.Object native_to_compare = default(UnityEngine.Object);
+			UnityEngine.Object value0 = default(UnityEngine.Object);
+			UnityEngine.Object value1 = default(UnityEngine.Object);
 
-			var a1 = native_values == native_to_compare;
+			var ret2 = value0 == value1;
 			var r1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			r1.Invoke(null, native_values, native_to_compare);
+			r1.Invoke(null, value0, value1);
 			r1.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Timeline_AnimationPlayableAsset_op_Inequality() {
-			UnityEngine.Object native_values = default(UnityEngine.Object);
-			UnityEngine.Object native_to_compare = default(UnityEngine.Object);
+			UnityEngine.Object value0 = default(UnityEngine.Object);
+			UnityEngine.Object value1 = default(UnityEngine.Object);
 
-			var a1 = native_values != native_to_compare;
+			var ret2 = value0 != value1;
 			var r1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			r1.Invoke(null, native_values, native_to_compare);
+			r1.Invoke(null, value0, value1);
 			r1.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Timeline_AnimationTrack_op_Implicit() {
-			UnityEngine.Object native_values = default(UnityEngine.Object);
+			UnityEngine.Object value0 = default(UnityEngine.Object);
 
-			System.Boolean a1 = native_values;
+			System.Boolean ret1 = value0;
 			var r1 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			r1.Invoke(null, native_values);
+			r1.Invoke(null, value0);
 			r1.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Timeline_AnimationTrack_op_Equality() {
-			UnityEngine.Object native_values = default(UnityEngine.Object);
-			UnityEngine.Object native_to_compare = default(UnityEngine.Object);
+			UnityEngine.Object value0 = default(UnityEngine.Object);
+			UnityEngine.Object value1 = default(UnityEngine.Object);
 
-			var a1 = native_values == native_to_compare;
+			var ret2 = value0 == value1;
 			var r1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			r1.Invoke(null, native_values, native_to_compare);
+			r1.Invoke(null, value0, value1);
 			r1.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Timeline_AnimationTrack_op_Inequality() {
-			UnityEngine.Object native_values = default(UnityEngine.Object);
-			UnityEngine.Object native_to_compare = default(UnityEngine.Object);
+			UnityEngine.Object value0 = default(UnityEngine.Object);
+			UnityEngine.Object value1 = default(UnityEngine.Object);
 
-			var a1 = native_values != native_to_compare;
+			var ret2 = value0 != value1;
 			var r1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			r1.Invoke(null, native_values, native_to_compare);
+			r1.Invoke(null, value0, value1);
 			r1.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Timeline_TimelineAsset_op_Implicit() {
-			UnityEngine.Object native_values = default(UnityEngine.Object);
+			UnityEngine.Object value0 = default(UnityEngine.Object);
 
 			// TimelineAsset's truth test is the same conversion. A destroyed asset tests false.
-			System.Boolean a1 = native_values;
+			System.Boolean ret1 = value0;
 			var r1 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			r1.Invoke(null, native_values);
+			r1.Invoke(null, value0);
 			r1.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Timeline_TimelineAsset_op_Equality() {
-			UnityEngine.Object native_values = default(UnityEngine.Object);
-			UnityEngine.Object native_to_compare = default(UnityEngine.Object);
+			UnityEngine.Object value0 = default(UnityEngine.Object);
+			UnityEngine.Object value1 = default(UnityEngine.Object);
 
-			var a1 = native_values == native_to_compare;
+			var ret2 = value0 == value1;
 			var r1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			r1.Invoke(null, native_values, native_to_compare);
+			r1.Invoke(null, value0, value1);
 			r1.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Timeline_TimelineAsset_op_Inequality() {
-			UnityEngine.Object native_values = default(UnityEngine.Object);
-			UnityEngine.Object native_to_compare = default(UnityEngine.Object);
+			UnityEngine.Object value0 = default(UnityEngine.Object);
+			UnityEngine.Object value1 = default(UnityEngine.Object);
 
-			var a1 = native_values != native_to_compare;
+			var ret2 = value0 != value1;
 			var r1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			r1.Invoke(null, native_values, native_to_compare);
+			r1.Invoke(null, value0, value1);
 			r1.Invoke(null);
 		}
 	}

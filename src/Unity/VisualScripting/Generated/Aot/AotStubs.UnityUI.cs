@@ -31,13 +31,13 @@ namespace Unity.VisualScripting.Generated.Aot
             // type argument list must appear in code. The argument order (left, right, result)
             // must match the operator's signature, or the invoker built for the graph will not
             // match this one.
-            var __modelTypeInvoker1 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default);
 
             // Calling Invoke with explicit operands and calling it with only the target are
             // different overloads. Both are referenced so that each of them gets native code for
             // this instantiation. The default target is fine here, because the operator is static.
-            __modelTypeInvoker1.Invoke(default, a, b);
-            __modelTypeInvoker1.Invoke(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -57,10 +57,10 @@ namespace Unity.VisualScripting.Generated.Aot
 
             // The invoker shape is the same as for equality. Declaring it again costs nothing and
             // keeps each stub self-contained when stubs are added or removed.
-            var __modelTypeInvoker5 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default);
 
-            __modelTypeInvoker5.Invoke(default, a, b);
-            __modelTypeInvoker5.Invoke(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -81,12 +81,12 @@ namespace Unity.VisualScripting.Generated.Aot
 
             // A single-argument invoker matches the one-operand conversion: Object in, bool out.
             // The two-operand invoker used for == does not cover this instantiation.
-            var __modelTypeInvoker9 = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(default);
 
             // This covers the overload that takes the operand and the overload that takes only the
             // target, as in the comparison stubs.
-            __modelTypeInvoker9.Invoke(default, a);
-            __modelTypeInvoker9.Invoke(default);
+            invoker.Invoke(default, a);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -102,10 +102,10 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = a == b;
 
-            var __modelTypeInvoker10 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default);
 
-            __modelTypeInvoker10.Invoke(default, a, b);
-            __modelTypeInvoker10.Invoke(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -116,10 +116,10 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = a != b;
 
-            var __modelTypeInvoker14 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default);
 
-            __modelTypeInvoker14.Invoke(default, a, b);
-            __modelTypeInvoker14.Invoke(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -134,10 +134,10 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = (bool) a;
 
-            var __modelTypeInvoker26 = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(default);
 
-            __modelTypeInvoker26.Invoke(default, a);
-            __modelTypeInvoker26.Invoke(default);
+            invoker.Invoke(default, a);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -148,10 +148,10 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = a == b;
 
-            var __modelTypeInvoker28 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default);
 
-            __modelTypeInvoker28.Invoke(default, a, b);
-            __modelTypeInvoker28.Invoke(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -162,10 +162,10 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = a != b;
 
-            var __modelTypeInvoker32 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default);
 
-            __modelTypeInvoker32.Invoke(default, a, b);
-            __modelTypeInvoker32.Invoke(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -180,10 +180,10 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = (bool) a;
 
-            var __modelTypeInvoker34 = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(default);
 
-            __modelTypeInvoker34.Invoke(default, a);
-            __modelTypeInvoker34.Invoke(default);
+            invoker.Invoke(default, a);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -194,10 +194,10 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = a == b;
 
-            var __modelTypeInvoker35 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default);
 
-            __modelTypeInvoker35.Invoke(default, a, b);
-            __modelTypeInvoker35.Invoke(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -208,10 +208,10 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = a != b;
 
-            var __modelTypeInvoker36 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default);
 
-            __modelTypeInvoker36.Invoke(default, a, b);
-            __modelTypeInvoker36.Invoke(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -221,10 +221,10 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = (bool) a;
 
-            var __modelTypeInvoker38 = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(default);
 
-            __modelTypeInvoker38.Invoke(default, a);
-            __modelTypeInvoker38.Invoke(default);
+            invoker.Invoke(default, a);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -235,10 +235,10 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = a == b;
 
-            var __modelTypeInvoker39 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default);
 
-            __modelTypeInvoker39.Invoke(default, a, b);
-            __modelTypeInvoker39.Invoke(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -249,10 +249,10 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = a != b;
 
-            var __modelTypeInvoker40 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default);
 
-            __modelTypeInvoker40.Invoke(default, a, b);
-            __modelTypeInvoker40.Invoke(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -262,10 +262,10 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = (bool) a;
 
-            var __modelTypeInvoker42 = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(default);
 
-            __modelTypeInvoker42.Invoke(default, a);
-            __modelTypeInvoker42.Invoke(default);
+            invoker.Invoke(default, a);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -276,10 +276,10 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = a == b;
 
-            var __modelTypeInvoker43 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default);
 
-            __modelTypeInvoker43.Invoke(default, a, b);
-            __modelTypeInvoker43.Invoke(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -290,10 +290,10 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = a != b;
 
-            var __modelTypeInvoker44 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default);
 
-            __modelTypeInvoker44.Invoke(default, a, b);
-            __modelTypeInvoker44.Invoke(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -303,10 +303,10 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = (bool) a;
 
-            var __modelTypeInvoker46 = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(default);
 
-            __modelTypeInvoker46.Invoke(default, a);
-            __modelTypeInvoker46.Invoke(default);
+            invoker.Invoke(default, a);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -317,10 +317,10 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = a == b;
 
-            var __modelTypeInvoker53 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default);
 
-            __modelTypeInvoker53.Invoke(default, a, b);
-            __modelTypeInvoker53.Invoke(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -331,10 +331,10 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = a != b;
 
-            var __modelTypeInvoker54 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default);
 
-            __modelTypeInvoker54.Invoke(default, a, b);
-            __modelTypeInvoker54.Invoke(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -349,10 +349,10 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = (bool) a;
 
-            var __modelTypeInvoker56 = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(default);
 
-            __modelTypeInvoker56.Invoke(default, a);
-            __modelTypeInvoker56.Invoke(default);
+            invoker.Invoke(default, a);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -363,10 +363,10 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = a == b;
 
-            var __modelTypeInvoker57 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default);
 
-            __modelTypeInvoker57.Invoke(default, a, b);
-            __modelTypeInvoker57.Invoke(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -377,10 +377,10 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = a != b;
 
-            var __modelTypeInvoker61 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default);
 
-            __modelTypeInvoker61.Invoke(default, a, b);
-            __modelTypeInvoker61.Invoke(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -390,10 +390,10 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = (bool) a;
 
-            var __modelTypeInvoker63 = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(default);
 
-            __modelTypeInvoker63.Invoke(default, a);
-            __modelTypeInvoker63.Invoke(default);
+            invoker.Invoke(default, a);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -404,10 +404,10 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = a == b;
 
-            var __modelTypeInvoker64 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default);
 
-            __modelTypeInvoker64.Invoke(default, a, b);
-            __modelTypeInvoker64.Invoke(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -418,10 +418,10 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = a != b;
 
-            var __modelTypeInvoker65 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default);
 
-            __modelTypeInvoker65.Invoke(default, a, b);
-            __modelTypeInvoker65.Invoke(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -431,10 +431,10 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = (bool) a;
 
-            var __modelTypeInvoker66 = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(default);
 
-            __modelTypeInvoker66.Invoke(default, a);
-            __modelTypeInvoker66.Invoke(default);
+            invoker.Invoke(default, a);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -445,10 +445,10 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = a == b;
 
-            var __modelTypeInvoker67 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default);
 
-            __modelTypeInvoker67.Invoke(default, a, b);
-            __modelTypeInvoker67.Invoke(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -459,10 +459,10 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = a != b;
 
-            var __modelTypeInvoker68 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default);
 
-            __modelTypeInvoker68.Invoke(default, a, b);
-            __modelTypeInvoker68.Invoke(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -472,10 +472,10 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = (bool) a;
 
-            var __modelTypeInvoker69 = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(default);
 
-            __modelTypeInvoker69.Invoke(default, a);
-            __modelTypeInvoker69.Invoke(default);
+            invoker.Invoke(default, a);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -486,10 +486,10 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = a == b;
 
-            var __modelTypeInvoker70 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default);
 
-            __modelTypeInvoker70.Invoke(default, a, b);
-            __modelTypeInvoker70.Invoke(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -500,10 +500,10 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = a != b;
 
-            var __modelTypeInvoker71 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default);
 
-            __modelTypeInvoker71.Invoke(default, a, b);
-            __modelTypeInvoker71.Invoke(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -518,10 +518,10 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = (bool) a;
 
-            var __modelTypeInvoker72 = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(default);
 
-            __modelTypeInvoker72.Invoke(default, a);
-            __modelTypeInvoker72.Invoke(default);
+            invoker.Invoke(default, a);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -532,10 +532,10 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = a == b;
 
-            var __modelTypeInvoker73 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default);
 
-            __modelTypeInvoker73.Invoke(default, a, b);
-            __modelTypeInvoker73.Invoke(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -546,10 +546,10 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = a != b;
 
-            var __modelTypeInvoker74 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default);
 
-            __modelTypeInvoker74.Invoke(default, a, b);
-            __modelTypeInvoker74.Invoke(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -559,10 +559,10 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = (bool) a;
 
-            var __modelTypeInvoker75 = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(default);
 
-            __modelTypeInvoker75.Invoke(default, a);
-            __modelTypeInvoker75.Invoke(default);
+            invoker.Invoke(default, a);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -573,10 +573,10 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = a == b;
 
-            var __modelTypeInvoker76 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default);
 
-            __modelTypeInvoker76.Invoke(default, a, b);
-            __modelTypeInvoker76.Invoke(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -587,10 +587,10 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = a != b;
 
-            var __modelTypeInvoker77 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default);
 
-            __modelTypeInvoker77.Invoke(default, a, b);
-            __modelTypeInvoker77.Invoke(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -600,10 +600,10 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = (bool) a;
 
-            var __modelTypeInvoker78 = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(default);
 
-            __modelTypeInvoker78.Invoke(default, a);
-            __modelTypeInvoker78.Invoke(default);
+            invoker.Invoke(default, a);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -614,10 +614,10 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = a == b;
 
-            var __modelTypeInvoker79 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default);
 
-            __modelTypeInvoker79.Invoke(default, a, b);
-            __modelTypeInvoker79.Invoke(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -628,10 +628,10 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = a != b;
 
-            var __modelTypeInvoker80 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default);
 
-            __modelTypeInvoker80.Invoke(default, a, b);
-            __modelTypeInvoker80.Invoke(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -641,10 +641,10 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = (bool) a;
 
-            var __modelTypeInvoker81 = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(default);
 
-            __modelTypeInvoker81.Invoke(default, a);
-            __modelTypeInvoker81.Invoke(default);
+            invoker.Invoke(default, a);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -655,10 +655,10 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = a == b;
 
-            var __modelTypeInvoker82 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default);
 
-            __modelTypeInvoker82.Invoke(default, a, b);
-            __modelTypeInvoker82.Invoke(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -669,10 +669,10 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = a != b;
 
-            var __modelTypeInvoker83 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default);
 
-            __modelTypeInvoker83.Invoke(default, a, b);
-            __modelTypeInvoker83.Invoke(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -686,10 +686,10 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = (bool) a;
 
-            var __modelTypeInvoker84 = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(default);
 
-            __modelTypeInvoker84.Invoke(default, a);
-            __modelTypeInvoker84.Invoke(default);
+            invoker.Invoke(default, a);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -700,10 +700,10 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = a == b;
 
-            var __modelTypeInvoker85 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default);
 
-            __modelTypeInvoker85.Invoke(default, a, b);
-            __modelTypeInvoker85.Invoke(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -714,10 +714,10 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = a != b;
 
-            var __modelTypeInvoker86 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default);
 
-            __modelTypeInvoker86.Invoke(default, a, b);
-            __modelTypeInvoker86.Invoke(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -727,10 +727,10 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = (bool) a;
 
-            var __modelTypeInvoker87 = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(default);
 
-            __modelTypeInvoker87.Invoke(default, a);
-            __modelTypeInvoker87.Invoke(default);
+            invoker.Invoke(default, a);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -741,10 +741,10 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = a == b;
 
-            var __modelTypeInvoker88 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default);
 
-            __modelTypeInvoker88.Invoke(default, a, b);
-            __modelTypeInvoker88.Invoke(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -755,10 +755,10 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = a != b;
 
-            var __modelTypeInvoker89 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default);
 
-            __modelTypeInvoker89.Invoke(default, a, b);
-            __modelTypeInvoker89.Invoke(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -768,10 +768,10 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = (bool) a;
 
-            var __modelTypeInvoker90 = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(default);
 
-            __modelTypeInvoker90.Invoke(default, a);
-            __modelTypeInvoker90.Invoke(default);
+            invoker.Invoke(default, a);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -782,10 +782,10 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = a == b;
 
-            var __modelTypeInvoker91 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default);
 
-            __modelTypeInvoker91.Invoke(default, a, b);
-            __modelTypeInvoker91.Invoke(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -796,10 +796,10 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = a != b;
 
-            var __modelTypeInvoker92 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default);
 
-            __modelTypeInvoker92.Invoke(default, a, b);
-            __modelTypeInvoker92.Invoke(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -813,10 +813,10 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = (bool) a;
 
-            var __modelTypeInvoker93 = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(default);
 
-            __modelTypeInvoker93.Invoke(default, a);
-            __modelTypeInvoker93.Invoke(default);
+            invoker.Invoke(default, a);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -827,10 +827,10 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = a == b;
 
-            var __modelTypeInvoker94 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default);
 
-            __modelTypeInvoker94.Invoke(default, a, b);
-            __modelTypeInvoker94.Invoke(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -841,10 +841,10 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = a != b;
 
-            var __modelTypeInvoker95 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(default);
 
-            __modelTypeInvoker95.Invoke(default, a, b);
-            __modelTypeInvoker95.Invoke(default);
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -862,10 +862,10 @@ namespace Unity.VisualScripting.Generated.Aot
 
             // This uses the same single-operand invoker shape as the other conversion stubs:
             // Object in, bool out.
-            var __modelTypeInvoker190 = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(default);
 
-            __modelTypeInvoker190.Invoke(default, a);
-            __modelTypeInvoker190.Invoke(default);
+            invoker.Invoke(default, a);
+            invoker.Invoke(default);
         }
     }
 }

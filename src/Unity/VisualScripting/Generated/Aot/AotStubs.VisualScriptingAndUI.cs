@@ -23,7 +23,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // operator call compile. The invoker is closed over <UnityEngine.Object,
             // UnityEngine.Object, bool>, matching the two-operand operator. Both Invoke forms are
             // called so each has code generated for this exact type combination.
-            _ = sprite_asset_ == other_; var invokerEqual = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo)); invokerEqual.Invoke(null, sprite_asset_, other_); invokerEqual.Invoke(null);
+            _ = sprite_asset_ == other_; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo)); invoker.Invoke(null, sprite_asset_, other_); invoker.Invoke(null);
         }
 
         /// <summary>
@@ -37,7 +37,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object other_ = null;
             // The invoker here has the same type arguments as in the equality stub. Only the
             // operator before it differs.
-            _ = sprite_asset_ != other_; var invokerEqual = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo)); invokerEqual.Invoke(null, sprite_asset_, other_); invokerEqual.Invoke(null);
+            _ = sprite_asset_ != other_; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo)); invoker.Invoke(null, sprite_asset_, other_); invoker.Invoke(null);
         }
 
         /// <summary>
@@ -52,7 +52,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // operator. That operator yields false for a null reference and for a destroyed engine
             // object. The invoker has one input and a bool result, matching the operator's single
             // parameter.
-            _ = (bool)style_sheet_; var typeCast_Boolean_ = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo)); typeCast_Boolean_.Invoke(null, style_sheet_); typeCast_Boolean_.Invoke(null);
+            _ = (bool)style_sheet_; var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo)); invoker.Invoke(null, style_sheet_); invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -60,7 +60,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object style_sheet_ = null;
             UnityEngine.Object other_ = null;
-            _ = style_sheet_ == other_; var invokerEqual = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo)); invokerEqual.Invoke(null, style_sheet_, other_); invokerEqual.Invoke(null);
+            _ = style_sheet_ == other_; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo)); invoker.Invoke(null, style_sheet_, other_); invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -68,7 +68,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object style_sheet_ = null;
             UnityEngine.Object other_ = null;
-            _ = style_sheet_ != other_; var invokerEqual = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo)); invokerEqual.Invoke(null, style_sheet_, other_); invokerEqual.Invoke(null);
+            _ = style_sheet_ != other_; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo)); invoker.Invoke(null, style_sheet_, other_); invoker.Invoke(null);
         }
 
         /// <summary>
@@ -83,7 +83,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // Several stubs close StaticFunctionInvoker over the same type arguments, because
             // every local is typed UnityEngine.Object. The generic code for that combination is
             // therefore shared. It stays referenced as long as any one of these stubs remains.
-            _ = (bool)sub_mesh_; var typeCast_Boolean_ = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo)); typeCast_Boolean_.Invoke(null, sub_mesh_); typeCast_Boolean_.Invoke(null);
+            _ = (bool)sub_mesh_; var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo)); invoker.Invoke(null, sub_mesh_); invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -94,7 +94,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // UnityEngine.Object's == treats a destroyed engine object as equal to null. Going
             // through the base operator gives graphs that comparison rather than plain reference
             // equality.
-            _ = sub_mesh_ == other_; var invokerEqual = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo)); invokerEqual.Invoke(null, sub_mesh_, other_); invokerEqual.Invoke(null);
+            _ = sub_mesh_ == other_; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo)); invoker.Invoke(null, sub_mesh_, other_); invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -102,14 +102,14 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object sub_mesh_ = null;
             UnityEngine.Object other_ = null;
-            _ = sub_mesh_ != other_; var invokerEqual = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo)); invokerEqual.Invoke(null, sub_mesh_, other_); invokerEqual.Invoke(null);
+            _ = sub_mesh_ != other_; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo)); invoker.Invoke(null, sub_mesh_, other_); invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_SubMeshUI_op_Implicit()
         {
             UnityEngine.Object sub_mesh_ = null;
-            _ = (bool)sub_mesh_; var typeCast_Boolean_ = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo)); typeCast_Boolean_.Invoke(null, sub_mesh_); typeCast_Boolean_.Invoke(null);
+            _ = (bool)sub_mesh_; var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo)); invoker.Invoke(null, sub_mesh_); invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -117,7 +117,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object sub_mesh_ = null;
             UnityEngine.Object other_ = null;
-            _ = sub_mesh_ == other_; var invokerEqual = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo)); invokerEqual.Invoke(null, sub_mesh_, other_); invokerEqual.Invoke(null);
+            _ = sub_mesh_ == other_; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo)); invoker.Invoke(null, sub_mesh_, other_); invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -125,7 +125,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object sub_mesh_ = null;
             UnityEngine.Object other_ = null;
-            _ = sub_mesh_ != other_; var invokerEqual = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo)); invokerEqual.Invoke(null, sub_mesh_, other_); invokerEqual.Invoke(null);
+            _ = sub_mesh_ != other_; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo)); invoker.Invoke(null, sub_mesh_, other_); invoker.Invoke(null);
         }
 
         /// <summary>
@@ -138,7 +138,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object text_ = null;
             // The first argument to Invoke is null here, as in every stub in this class. No
             // instance is supplied for the operator's owner.
-            _ = (bool)text_; var typeCast_Boolean_ = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo)); typeCast_Boolean_.Invoke(null, text_); typeCast_Boolean_.Invoke(null);
+            _ = (bool)text_; var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo)); invoker.Invoke(null, text_); invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -146,7 +146,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object text_ = null;
             UnityEngine.Object other_ = null;
-            _ = text_ == other_; var invokerEqual = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo)); invokerEqual.Invoke(null, text_, other_); invokerEqual.Invoke(null);
+            _ = text_ == other_; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo)); invoker.Invoke(null, text_, other_); invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -154,7 +154,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object text_ = null;
             UnityEngine.Object other_ = null;
-            _ = text_ != other_; var invokerEqual = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo)); invokerEqual.Invoke(null, text_, other_); invokerEqual.Invoke(null);
+            _ = text_ != other_; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo)); invoker.Invoke(null, text_, other_); invoker.Invoke(null);
         }
 
         /// <summary>
@@ -166,7 +166,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TimelinePreferences_op_Implicit()
         {
             UnityEngine.Object preferences_ = null;
-            _ = (bool)preferences_; var typeCast_Boolean_ = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo)); typeCast_Boolean_.Invoke(null, preferences_); typeCast_Boolean_.Invoke(null);
+            _ = (bool)preferences_; var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo)); invoker.Invoke(null, preferences_); invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -174,7 +174,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object preferences_ = null;
             UnityEngine.Object other_ = null;
-            _ = preferences_ == other_; var invokerEqual = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo)); invokerEqual.Invoke(null, preferences_, other_); invokerEqual.Invoke(null);
+            _ = preferences_ == other_; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo)); invoker.Invoke(null, preferences_, other_); invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -182,14 +182,14 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object preferences_ = null;
             UnityEngine.Object other_ = null;
-            _ = preferences_ != other_; var invokerEqual = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo)); invokerEqual.Invoke(null, preferences_, other_); invokerEqual.Invoke(null);
+            _ = preferences_ != other_; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo)); invoker.Invoke(null, preferences_, other_); invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void TimelineProjectSettings_op_Implicit()
         {
             UnityEngine.Object project_settings_ = null;
-            _ = (bool)project_settings_; var typeCast_Boolean_ = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo)); typeCast_Boolean_.Invoke(null, project_settings_); typeCast_Boolean_.Invoke(null);
+            _ = (bool)project_settings_; var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo)); invoker.Invoke(null, project_settings_); invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -197,7 +197,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object project_settings_ = null;
             UnityEngine.Object other_ = null;
-            _ = project_settings_ == other_; var invokerEqual = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo)); invokerEqual.Invoke(null, project_settings_, other_); invokerEqual.Invoke(null);
+            _ = project_settings_ == other_; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo)); invoker.Invoke(null, project_settings_, other_); invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -205,7 +205,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object project_settings_ = null;
             UnityEngine.Object other_ = null;
-            _ = project_settings_ != other_; var invokerEqual = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo)); invokerEqual.Invoke(null, project_settings_, other_); invokerEqual.Invoke(null);
+            _ = project_settings_ != other_; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo)); invoker.Invoke(null, project_settings_, other_); invoker.Invoke(null);
         }
 
         /// <summary>
@@ -216,7 +216,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_AnimatorMessageListener_op_Implicit()
         {
             UnityEngine.Object animator_message_listener_ = null;
-            _ = (bool)animator_message_listener_; var typeCast_Boolean_ = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo)); typeCast_Boolean_.Invoke(null, animator_message_listener_); typeCast_Boolean_.Invoke(null);
+            _ = (bool)animator_message_listener_; var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo)); invoker.Invoke(null, animator_message_listener_); invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -224,7 +224,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object animator_message_listener_ = null;
             UnityEngine.Object other_ = null;
-            _ = animator_message_listener_ == other_; var invokerEqual = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo)); invokerEqual.Invoke(null, animator_message_listener_, other_); invokerEqual.Invoke(null);
+            _ = animator_message_listener_ == other_; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo)); invoker.Invoke(null, animator_message_listener_, other_); invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -232,7 +232,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object animator_message_listener_ = null;
             UnityEngine.Object other_ = null;
-            _ = animator_message_listener_ != other_; var invokerEqual = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo)); invokerEqual.Invoke(null, animator_message_listener_, other_); invokerEqual.Invoke(null);
+            _ = animator_message_listener_ != other_; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo)); invoker.Invoke(null, animator_message_listener_, other_); invoker.Invoke(null);
         }
 
         /// <summary>
@@ -243,7 +243,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_LudiqBehaviour_op_Implicit()
         {
             UnityEngine.Object ludiq_behaviour_ = null;
-            _ = (bool)ludiq_behaviour_; var typeCast_Boolean_ = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo)); typeCast_Boolean_.Invoke(null, ludiq_behaviour_); typeCast_Boolean_.Invoke(null);
+            _ = (bool)ludiq_behaviour_; var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo)); invoker.Invoke(null, ludiq_behaviour_); invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -251,7 +251,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object ludiq_behaviour_ = null;
             UnityEngine.Object other_ = null;
-            _ = ludiq_behaviour_ == other_; var invokerEqual = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo)); invokerEqual.Invoke(null, ludiq_behaviour_, other_); invokerEqual.Invoke(null);
+            _ = ludiq_behaviour_ == other_; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo)); invoker.Invoke(null, ludiq_behaviour_, other_); invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -259,14 +259,14 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object ludiq_behaviour_ = null;
             UnityEngine.Object other_ = null;
-            _ = ludiq_behaviour_ != other_; var invokerEqual = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo)); invokerEqual.Invoke(null, ludiq_behaviour_, other_); invokerEqual.Invoke(null);
+            _ = ludiq_behaviour_ != other_; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo)); invoker.Invoke(null, ludiq_behaviour_, other_); invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void Unity_VisualScripting_LudiqScriptableObject_op_Implicit()
         {
             UnityEngine.Object scriptable_object_ = null;
-            _ = (bool)scriptable_object_; var typeCast_Boolean_ = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo)); typeCast_Boolean_.Invoke(null, scriptable_object_); typeCast_Boolean_.Invoke(null);
+            _ = (bool)scriptable_object_; var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo)); invoker.Invoke(null, scriptable_object_); invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -274,7 +274,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object scriptable_object_ = null;
             UnityEngine.Object other_ = null;
-            _ = scriptable_object_ == other_; var invokerEqual = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo)); invokerEqual.Invoke(null, scriptable_object_, other_); invokerEqual.Invoke(null);
+            _ = scriptable_object_ == other_; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo)); invoker.Invoke(null, scriptable_object_, other_); invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -282,14 +282,14 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object scriptable_object_ = null;
             UnityEngine.Object other_ = null;
-            _ = scriptable_object_ != other_; var invokerEqual = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo)); invokerEqual.Invoke(null, scriptable_object_, other_); invokerEqual.Invoke(null);
+            _ = scriptable_object_ != other_; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo)); invoker.Invoke(null, scriptable_object_, other_); invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void Unity_VisualScripting_MacroScriptableObject_op_Implicit()
         {
             UnityEngine.Object macro_scriptable_object_ = null;
-            _ = (bool)macro_scriptable_object_; var typeCast_Boolean_ = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo)); typeCast_Boolean_.Invoke(null, macro_scriptable_object_); typeCast_Boolean_.Invoke(null);
+            _ = (bool)macro_scriptable_object_; var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo)); invoker.Invoke(null, macro_scriptable_object_); invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -297,7 +297,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object macro_scriptable_object_ = null;
             UnityEngine.Object other_ = null;
-            _ = macro_scriptable_object_ == other_; var invokerEqual = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo)); invokerEqual.Invoke(null, macro_scriptable_object_, other_); invokerEqual.Invoke(null);
+            _ = macro_scriptable_object_ == other_; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo)); invoker.Invoke(null, macro_scriptable_object_, other_); invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -305,7 +305,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object macro_scriptable_object_ = null;
             UnityEngine.Object other_ = null;
-            _ = macro_scriptable_object_ != other_; var invokerEqual = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo)); invokerEqual.Invoke(null, macro_scriptable_object_, other_); invokerEqual.Invoke(null);
+            _ = macro_scriptable_object_ != other_; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo)); invoker.Invoke(null, macro_scriptable_object_, other_); invoker.Invoke(null);
         }
 
         /// <summary>
@@ -318,7 +318,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object button_ = null;
             // The discarded cast still emits the operator call. Removing the discard assignment
             // leaves a statement the compiler rejects.
-            _ = (bool)button_; var typeCast_Boolean_ = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo)); typeCast_Boolean_.Invoke(null, button_); typeCast_Boolean_.Invoke(null);
+            _ = (bool)button_; var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo)); invoker.Invoke(null, button_); invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -326,7 +326,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object button_ = null;
             UnityEngine.Object other_ = null;
-            _ = button_ == other_; var invokerEqual = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo)); invokerEqual.Invoke(null, button_, other_); invokerEqual.Invoke(null);
+            _ = button_ == other_; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo)); invoker.Invoke(null, button_, other_); invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -334,14 +334,14 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object button_ = null;
             UnityEngine.Object other_ = null;
-            _ = button_ != other_; var invokerEqual = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo)); invokerEqual.Invoke(null, button_, other_); invokerEqual.Invoke(null);
+            _ = button_ != other_; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo)); invoker.Invoke(null, button_, other_); invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UI_Dropdown_op_Implicit()
         {
             UnityEngine.Object dropdown_ = null;
-            _ = (bool)dropdown_; var typeCast_Boolean_ = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo)); typeCast_Boolean_.Invoke(null, dropdown_); typeCast_Boolean_.Invoke(null);
+            _ = (bool)dropdown_; var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo)); invoker.Invoke(null, dropdown_); invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -349,7 +349,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object dropdown_ = null;
             UnityEngine.Object other_ = null;
-            _ = dropdown_ == other_; var invokerEqual = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo)); invokerEqual.Invoke(null, dropdown_, other_); invokerEqual.Invoke(null);
+            _ = dropdown_ == other_; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo)); invoker.Invoke(null, dropdown_, other_); invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -357,7 +357,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object dropdown_ = null;
             UnityEngine.Object other_ = null;
-            _ = dropdown_ != other_; var invokerEqual = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo)); invokerEqual.Invoke(null, dropdown_, other_); invokerEqual.Invoke(null);
+            _ = dropdown_ != other_; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo)); invoker.Invoke(null, dropdown_, other_); invoker.Invoke(null);
         }
 
         /// <summary>
@@ -368,7 +368,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UI_Graphic_op_Implicit()
         {
             UnityEngine.Object graphic_ = null;
-            _ = (bool)graphic_; var typeCast_Boolean_ = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo)); typeCast_Boolean_.Invoke(null, graphic_); typeCast_Boolean_.Invoke(null);
+            _ = (bool)graphic_; var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo)); invoker.Invoke(null, graphic_); invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -376,7 +376,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object graphic_ = null;
             UnityEngine.Object other_ = null;
-            _ = graphic_ == other_; var invokerEqual = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo)); invokerEqual.Invoke(null, graphic_, other_); invokerEqual.Invoke(null);
+            _ = graphic_ == other_; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo)); invoker.Invoke(null, graphic_, other_); invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -384,7 +384,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object graphic_ = null;
             UnityEngine.Object other_ = null;
-            _ = graphic_ != other_; var invokerEqual = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo)); invokerEqual.Invoke(null, graphic_, other_); invokerEqual.Invoke(null);
+            _ = graphic_ != other_; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo)); invoker.Invoke(null, graphic_, other_); invoker.Invoke(null);
         }
 
         /// <summary>
@@ -395,7 +395,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UI_GraphicRaycaster_op_Implicit()
         {
             UnityEngine.Object graphic_raycaster_ = null;
-            _ = (bool)graphic_raycaster_; var typeCast_Boolean_ = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo)); typeCast_Boolean_.Invoke(null, graphic_raycaster_); typeCast_Boolean_.Invoke(null);
+            _ = (bool)graphic_raycaster_; var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo)); invoker.Invoke(null, graphic_raycaster_); invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -403,7 +403,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object graphic_raycaster_ = null;
             UnityEngine.Object other_ = null;
-            _ = graphic_raycaster_ == other_; var invokerEqual = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo)); invokerEqual.Invoke(null, graphic_raycaster_, other_); invokerEqual.Invoke(null);
+            _ = graphic_raycaster_ == other_; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo)); invoker.Invoke(null, graphic_raycaster_, other_); invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -411,14 +411,14 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object graphic_raycaster_ = null;
             UnityEngine.Object other_ = null;
-            _ = graphic_raycaster_ != other_; var invokerEqual = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo)); invokerEqual.Invoke(null, graphic_raycaster_, other_); invokerEqual.Invoke(null);
+            _ = graphic_raycaster_ != other_; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo)); invoker.Invoke(null, graphic_raycaster_, other_); invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UI_Image_op_Implicit()
         {
             UnityEngine.Object image_ = null;
-            _ = (bool)image_; var typeCast_Boolean_ = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo)); typeCast_Boolean_.Invoke(null, image_); typeCast_Boolean_.Invoke(null);
+            _ = (bool)image_; var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo)); invoker.Invoke(null, image_); invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -426,7 +426,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object image_ = null;
             UnityEngine.Object other_ = null;
-            _ = image_ == other_; var invokerEqual = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo)); invokerEqual.Invoke(null, image_, other_); invokerEqual.Invoke(null);
+            _ = image_ == other_; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo)); invoker.Invoke(null, image_, other_); invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -434,14 +434,14 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object image_ = null;
             UnityEngine.Object other_ = null;
-            _ = image_ != other_; var invokerEqual = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo)); invokerEqual.Invoke(null, image_, other_); invokerEqual.Invoke(null);
+            _ = image_ != other_; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo)); invoker.Invoke(null, image_, other_); invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UI_InputField_op_Implicit()
         {
             UnityEngine.Object input_field_ = null;
-            _ = (bool)input_field_; var typeCast_Boolean_ = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo)); typeCast_Boolean_.Invoke(null, input_field_); typeCast_Boolean_.Invoke(null);
+            _ = (bool)input_field_; var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo)); invoker.Invoke(null, input_field_); invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -449,7 +449,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object input_field_ = null;
             UnityEngine.Object other_ = null;
-            _ = input_field_ == other_; var invokerEqual = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo)); invokerEqual.Invoke(null, input_field_, other_); invokerEqual.Invoke(null);
+            _ = input_field_ == other_; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo)); invoker.Invoke(null, input_field_, other_); invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -457,7 +457,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object input_field_ = null;
             UnityEngine.Object other_ = null;
-            _ = input_field_ != other_; var invokerEqual = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo)); invokerEqual.Invoke(null, input_field_, other_); invokerEqual.Invoke(null);
+            _ = input_field_ != other_; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo)); invoker.Invoke(null, input_field_, other_); invoker.Invoke(null);
         }
 
         /// <summary>
@@ -468,7 +468,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UI_AspectRatioFitter_op_Implicit()
         {
             UnityEngine.Object aspect_ratio_fitter_ = null;
-            _ = (bool)aspect_ratio_fitter_; var typeCast_Boolean_ = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo)); typeCast_Boolean_.Invoke(null, aspect_ratio_fitter_); typeCast_Boolean_.Invoke(null);
+            _ = (bool)aspect_ratio_fitter_; var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo)); invoker.Invoke(null, aspect_ratio_fitter_); invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -476,7 +476,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object aspect_ratio_fitter_ = null;
             UnityEngine.Object other_ = null;
-            _ = aspect_ratio_fitter_ == other_; var invokerEqual = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo)); invokerEqual.Invoke(null, aspect_ratio_fitter_, other_); invokerEqual.Invoke(null);
+            _ = aspect_ratio_fitter_ == other_; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo)); invoker.Invoke(null, aspect_ratio_fitter_, other_); invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -484,14 +484,14 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object aspect_ratio_fitter_ = null;
             UnityEngine.Object other_ = null;
-            _ = aspect_ratio_fitter_ != other_; var invokerEqual = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo)); invokerEqual.Invoke(null, aspect_ratio_fitter_, other_); invokerEqual.Invoke(null);
+            _ = aspect_ratio_fitter_ != other_; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo)); invoker.Invoke(null, aspect_ratio_fitter_, other_); invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UI_CanvasScaler_op_Implicit()
         {
             UnityEngine.Object canvas_scaler_ = null;
-            _ = (bool)canvas_scaler_; var typeCast_Boolean_ = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo)); typeCast_Boolean_.Invoke(null, canvas_scaler_); typeCast_Boolean_.Invoke(null);
+            _ = (bool)canvas_scaler_; var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo)); invoker.Invoke(null, canvas_scaler_); invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -499,7 +499,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object canvas_scaler_ = null;
             UnityEngine.Object other_ = null;
-            _ = canvas_scaler_ == other_; var invokerEqual = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo)); invokerEqual.Invoke(null, canvas_scaler_, other_); invokerEqual.Invoke(null);
+            _ = canvas_scaler_ == other_; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo)); invoker.Invoke(null, canvas_scaler_, other_); invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -507,7 +507,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object canvas_scaler_ = null;
             UnityEngine.Object other_ = null;
-            _ = canvas_scaler_ != other_; var invokerEqual = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo)); invokerEqual.Invoke(null, canvas_scaler_, other_); invokerEqual.Invoke(null);
+            _ = canvas_scaler_ != other_; var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo)); invoker.Invoke(null, canvas_scaler_, other_); invoker.Invoke(null);
         }
 
         /// <summary>
@@ -520,7 +520,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object content_size_fitter_ = null;
             // Each call is written as its own statement on one line. If any call is removed, code
             // for that form is no longer generated from this stub.
-            _ = (bool)content_size_fitter_; var typeCast_Boolean_ = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo)); typeCast_Boolean_.Invoke(null, content_size_fitter_); typeCast_Boolean_.Invoke(null);
+            _ = (bool)content_size_fitter_; var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo)); invoker.Invoke(null, content_size_fitter_); invoker.Invoke(null);
         }
     }
 }
