@@ -12,7 +12,7 @@ public class BadCoinScript : MonoBehaviour {
     private void Awake()
     {
 
-        // Kept only when bonus coins are enabled and a roll passes; SpawnChance 1 always keeps
+        // Kept only when bad coins are enabled and a roll passes; SpawnChance 1 always keeps
         // them, 0 never does.
         objectEnabled = DataBearer.Instance.Rules.MalusCoins && Random.value < SpawnChance;
 

@@ -14,7 +14,7 @@ public class GameController : SingletonMB<GameController>
     /** Objets de script **/
     private GameHandler _gameHandler;           // Gère les manches
     private ScoreHandler _scoreHandler;         // Gère les scores
-    private LevelSpawner _LevelSpawner;         // Gère les ennemies
+    private LevelSpawner _levelSpawner;         // Gère les ennemies
     private PlayersHandler _playerHandler;      // Gère les joueurs
     private DataBearer _dataBearer;             // Porte les données durant la session
 

@@ -79,7 +79,7 @@ public class GameHandler : SingletonMB<GameHandler>
 
     /** Methodes Métier **/
 
-    public void HaltAttempt_OnAllPlayersFinished(object sender, EventArgs agrs)
+    public void HaltAttempt_OnAllPlayersFinished(object sender, EventArgs args)
     {
         HaltAttempt("Tous les joueurs sont Out");
     }
@@ -106,9 +106,7 @@ public class GameHandler : SingletonMB<GameHandler>
     private void RaiseScore()
     {
         // Score grows by the distance covered this frame, e.g. speed 5 at 0.02 s gives 0.1 points.
-        float score = FrameDistance;
-
-        _scoreHandler.AddScoreToAllAlivePlayers(score);
+        _scoreHandler.AddScoreToAllAlivePlayers(FrameDistance);
     }
 
     private void RaiseDifficulty()
@@ -178,7 +176,7 @@ public class GameHandler : SingletonMB<GameHandler>
         TimeAttemptDuration = 0;
         TickAttemptDuration = 0;
 
-        Debug.LogWarning("Initate Attempt !");;
+        Debug.LogWarning("Initate Attempt !");
         AttemptEnding = false;
 
         CurrentAttempt = new()

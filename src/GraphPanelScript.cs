@@ -54,7 +54,7 @@ public class GraphPanelScript : MonoBehaviour
             for (int col = 0; col < 3; col++)
             {
                 count++;
-                anchors[row, col] = graphContainer.Q<VisualElement>($"Anchor{count}"); ;
+                anchors[row, col] = graphContainer.Q<VisualElement>($"Anchor{count}");
             }
         }
 

@@ -43,15 +43,15 @@ public class LevelSpawner : Assets.Scripts.SingletonMB<LevelSpawner>
     public void ResetLevel_OnAttemptEnding(object sender, AttemptEventArgs e)
     {
 
-        foreach (Transform gameElements in spawnedGameElements)
+        foreach (Transform gameElement in spawnedGameElements)
         {
 
             // Entries may already be destroyed elsewhere; Unity's overloaded null check treats
             // those as null.
-            if (gameElements != null)
+            if (gameElement != null)
             {
 
-                Destroy(gameElements.gameObject);
+                Destroy(gameElement.gameObject);
             }
         }
 
@@ -99,23 +99,23 @@ public class LevelSpawner : Assets.Scripts.SingletonMB<LevelSpawner>
     {
         var toRemove = new List<Transform>();
 
-        foreach (var gameElements in spawnedGameElements)
+        foreach (var gameElement in spawnedGameElements)
         {
-            if (gameElements == null)
+            if (gameElement == null)
             {
-                toRemove.Add(gameElements);
+                toRemove.Add(gameElement);
             }
-            else if (gameElements.position.x < dangerMinX)
+            else if (gameElement.position.x < dangerMinX)
             {
-                toRemove.Add(gameElements);
+                toRemove.Add(gameElement);
             }
         }
 
-        foreach (var gameElements in toRemove)
+        foreach (var gameElement in toRemove)
         {
-            if (gameElements != null)
+            if (gameElement != null)
             {
-                Destroy(gameElements.gameObject);
+                Destroy(gameElement.gameObject);
             }
         }
     }

@@ -44,7 +44,7 @@ public class MissileScript : MonoBehaviour
         }
 
         // Unparents the trail first, so its particles can fade after the missile is destroyed.
-        Transform child = transform?.GetChild(0);
+        Transform child = transform.GetChild(0);
         child.parent = null;
         child.GetComponent<ParticleSystem>().Stop(true, ParticleSystemStopBehavior.StopEmitting);
     }

@@ -23,7 +23,7 @@ public class MissileSpawnerScript : MonoBehaviour
     private GameHandler _gameHandler;
     private Assets.Scripts.DataBearer _dataBearer;
     private PlayersHandler _playersHandler;
-    private LevelSpawner _leverSpawner;
+    private LevelSpawner _levelSpawner;
 
     // PRIVATE REFERENCES
     [SerializeField]
@@ -94,7 +94,7 @@ public class MissileSpawnerScript : MonoBehaviour
         _dataBearer = Assets.Scripts.DataBearer.Instance;
         _gameHandler = GameHandler.Instance;
         _playersHandler = PlayersHandler.Instance;
-        _leverSpawner = LevelSpawner.Instance;
+        _levelSpawner = LevelSpawner.Instance;
 
         // Destroy is deferred to the end of the frame, so the rest of Awake still runs and
         // subscribes. OnDestroy then unsubscribes through Clean.
@@ -104,7 +104,7 @@ public class MissileSpawnerScript : MonoBehaviour
         }
 
         // Relier l'événement OnPrefabSpawned au gestionnaire.
-        _leverSpawner.OnPrefabSpawned += MissileLaunchCountdown_OnPrefab;
+        _levelSpawner.OnPrefabSpawned += MissileLaunchCountdown_OnPrefab;
 
         missileAlertScript = missileAlertRef.GetComponent<MissileAlertScript>();
 

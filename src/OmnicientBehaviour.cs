@@ -4,7 +4,7 @@ using UnityEngine;
 public class OmnicientBehaviour : PlayerBehaviour
 {
     public int frames = 0;
-    public bool boolean = false;
+    public bool goingUp = false;
 
     /// <summary>
     /// Picks a random direction every 5 physics steps from the clock's millisecond parity and holds
@@ -13,13 +13,13 @@ public class OmnicientBehaviour : PlayerBehaviour
     protected override sbyte ChooseDirection()
     {
         if (frames == 0)
-            boolean = (DateTime.Now.Millisecond % 2) == 0;
+            goingUp = (DateTime.Now.Millisecond % 2) == 0;
 
         frames++;
         if (frames >= 5)
             frames = 0;
 
-        return !boolean ? (sbyte)-1 : (sbyte)1;
+        return !goingUp ? (sbyte)-1 : (sbyte)1;
     }
 
     protected override string ChoosePlayerName()

@@ -78,12 +78,12 @@ public class PlayerScript : MonoBehaviour
     //        LOGIC
     //--------------------
 
-    public void MoveVertically(sbyte direction, float custom_DeltaTime)
+    public void MoveVertically(sbyte direction, float deltaTime)
     {
         // Only a positive direction counts as flying. The force is scaled by the caller's delta
         // time, not Time.deltaTime.
         IsFlying = direction > 0;
-        rb.AddForce(Vector2.up * direction * jumpForce * custom_DeltaTime);
+        rb.AddForce(Vector2.up * direction * jumpForce * deltaTime);
     }
 
     public void SetName(string name)

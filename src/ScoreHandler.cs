@@ -113,11 +113,11 @@ public class ScoreHandler : SingletonMB<ScoreHandler>
             PlayersScores.Clear();
         }
 
-        foreach(var score in new List<int>(OuttedPlayers.Keys))
+        foreach(var player in new List<int>(OuttedPlayers.Keys))
         {
             // The final score is truncated to an int, e.g. 12.9 becomes 12.
-            _dataBearer.RecordPlayerFinalScore((int)OuttedPlayers[score].Score, OuttedPlayers[score].PlayerName);
-            OuttedPlayers[score].ScorePanel.Dispose();
+            _dataBearer.RecordPlayerFinalScore((int)OuttedPlayers[player].Score, OuttedPlayers[player].PlayerName);
+            OuttedPlayers[player].ScorePanel.Dispose();
         }
 
 
@@ -130,8 +130,8 @@ public class ScoreHandler : SingletonMB<ScoreHandler>
     {
         ScorePannelScript sps = GameObject.Instantiate(ScorePanelPrefab, UiDocument.transform).GetComponent<ScorePannelScript>();
         sps.SetPlayerName(playerName);
-        var key = new PlayerScore(playerName, playerId, sps);
-        PlayersScores.Add(playerId, key);
+        var playerScore = new PlayerScore(playerName, playerId, sps);
+        PlayersScores.Add(playerId, playerScore);
     }
 
     public void AddScorePanel(string playerName, int playerId, Color playerColor)
@@ -139,18 +139,18 @@ public class ScoreHandler : SingletonMB<ScoreHandler>
         ScorePannelScript sps = GameObject.Instantiate(ScorePanelPrefab, UiDocument.transform).GetComponent<ScorePannelScript>();
         sps.SetColor(playerColor);
         sps.SetPlayerName(playerName);
-        var key = new PlayerScore(playerName, playerId, sps);
-        PlayersScores.Add(playerId, key);
+        var playerScore = new PlayerScore(playerName, playerId, sps);
+        PlayersScores.Add(playerId, playerScore);
     }
 
     /**Notament utilisé à l'initialisation **/
     public void SetScore(float score, int playerId)
     {
-        if (PlayersScores.TryGetValue(playerId, out var key))
+        if (PlayersScores.TryGetValue(playerId, out var playerScore))
         {
-            key.Score = score;
-            key.ScorePanel.SetScore(score);
-            PlayersScores[playerId] = key;
+            playerScore.Score = score;
+            playerScore.ScorePanel.SetScore(score);
+            PlayersScores[playerId] = playerScore;
         }
 
         // Fires even for ids with no entry, and on every call while the score stays at zero or
@@ -164,10 +164,10 @@ public class ScoreHandler : SingletonMB<ScoreHandler>
     /**Notament utilisé lorsqu"un gain ou une perte de point est observé **/
     public void AddToScore(float score, int playerId)
     {
-        if (PlayersScores.TryGetValue(playerId, out var key))
+        if (PlayersScores.TryGetValue(playerId, out var playerScore))
         {
-            key.Score += score;
-            SetScore(key.Score, playerId);
+            playerScore.Score += score;
+            SetScore(playerScore.Score, playerId);
         }
     }
 
@@ -186,7 +186,7 @@ public class ScoreHandler : SingletonMB<ScoreHandler>
     public float GetPlayerScore(int playerId)
     {
         // Vérifier si le joueur avec l'ID spécifié existe dans le dictionnaire
-        if (!PlayersScores.TryGetValue(playerId, out var key))
+        if (!PlayersScores.TryGetValue(playerId, out var playerScore))
         {
             if (!OuttedPlayers.TryGetValue(playerId, out var target))
             {
@@ -196,7 +196,7 @@ public class ScoreHandler : SingletonMB<ScoreHandler>
             return target.Score;
         }
         // Retourner le score actuel du joueur
-        return key.Score;
+        return playerScore.Score;
     }
 
 

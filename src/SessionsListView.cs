@@ -27,8 +27,7 @@ public class SessionsListView : MonoBehaviour
         var rootVisualElement = uiDocument.rootVisualElement;
 
         ListView listView = rootVisualElement.Q<ListView>("ListViewSessions");
-        // The cast holds because Sessions is a List<SessionData>.
-        listView.itemsSource = (System.Collections.IList)sessionDataList;
+        listView.itemsSource = sessionDataList;
 
         listView.makeItem = () =>
         {

@@ -64,9 +64,9 @@ public class StatsMenuController : SingletonMB<StatsMenuController>
             // GraphPanelScript.Awake runs during Instantiate, so LineChart is already set and
             // holds sample data that RemoveAllSerie clears.
             var graphPanelObject = Instantiate(graphPanelTemplate, Canvas.transform);
-            var graphPanelcontroller = graphPanelObject.GetComponent<GraphPanelScript>();
+            var graphPanelController = graphPanelObject.GetComponent<GraphPanelScript>();
 
-            var lineChart = graphPanelcontroller.LineChart;
+            var lineChart = graphPanelController.LineChart;
 
             lineChart.RemoveAllSerie();
             lineCharts.Add(lineChart);

@@ -136,11 +136,11 @@ namespace Assets.Scripts {
 
             // SessionNumber is set before serializing so the file name and the stored number
             // match.
-            string file = JsonConvert.SerializeObject(Session);
+            string json = JsonConvert.SerializeObject(Session);
             string name = $"Session_{nbFiles}.json";
             string path = Path.Combine(folder, name);
             
-            File.WriteAllText(path, file);
+            File.WriteAllText(path, json);
             DataSaved = true;
 
             Debug.Log($"Session saved to {path}");
